@@ -32,8 +32,6 @@ namespace Mooring_Calculator
 
         Chain ChainSimulation = new Chain();
 
-        private System.Windows.Forms.PictureBox PIC_Buoy;
-
         #region Form construction / destruction
         public Form1()
         {

@@ -10,7 +10,7 @@ namespace Mooring_Calculator
 		// Buoy Type User Input
 		private void CMB_Buoy_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			this.Buoy_Index = CMB_Buoy.SelectedIndex;
+			Buoy_Index = CMB_Buoy.SelectedIndex;
 			Stream s;
 			switch (Buoy_Index)
 			{

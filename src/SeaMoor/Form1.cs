@@ -8,41 +8,6 @@ namespace Mooring_Calculator
     {
 
         #region IALA2009
-        private const int BUOY_Mooring = 106;
-        private GroupBox GRP_IALA2009;
-        private CheckBox CHK_IALA2009;
-        private Label LBL_IALA2009_Explanation;
-
-        private Label  LBL_IALA2009_TransTitle;
-        private Label LBL_IALA2009_SlackTitle;
-        private Label LBL_IALA2009_TautTitle;
-
-        private Label LBL_IALA2009_WindForce;
-        private Label LBL_IALA2009_TideForce;
-        private Label LBL_IALA2009_TransHorozontal;
-        private Label LBL_IALA2009_SlackHorozontal;
-        private Label LBL_IALA2009_TautHorozontal;
-        private Label LBL_IALA2009_TransVertical;
-        private Label LBL_IALA2009_SlackVertical;
-        private Label LBL_IALA2009_TautVertical;
-        private Label LBL_IALA2009_TransProofLoad;
-        private Label LBL_IALA2009_SlackProofLoad;
-        private Label LBL_IALA2009_TautProofLoad;
-        private Label LBL_IALA2009_TransLength;
-        private Label LBL_IALA2009_TransBuoyancy;
-        private Label LBL_IALA2009_SlackBuoyancy;
-        private Label LBL_IALA2009_TautBuoyancy;
-        private Label LBL_IALA2009_TransRadius;
-        private Label LBL_IALA2009_SlackRadius;
-        private Label LBL_IALA2009_TautRadius;
-        private Label LBL_IALA2009_TransMass;
-        private Label LBL_IALA2009_SlackMass;
-        private Label LBL_IALA2009_TautMass;
-        private Label LBL_IALA2009_TransHaul;
-        private Label LBL_IALA2009_SlackHaul;
-        private Label LBL_IALA2009_TautHaul;
-
-
         void Init_IALA2009()
         {
             this.GRP_IALA2009 = new System.Windows.Forms.GroupBox();

@@ -7,17 +7,6 @@ namespace Mooring_Calculator
 {
     public partial class Form1 : Form
     {
-        float Wind_Speed = 0; //This programs wind speed variable
-        float Water_DepthMin = 0;
-        float Water_DepthMax = 0;//This programs water depth variable
-        float Water_Speed = -1;//This programs water speed variable
-        float Chain_Length = 0;//This programs chain length variable
-        float Sinker_Mass = 0;//This programs sinker mass variable
-
-        Chain ChainSimulation = new Chain(); //This programs chain class
-
-        static int Buoy_Index;//This programs chosen buoy variable
-        
         private void TXT_WaterDepthMax_KeyUp(object sender, KeyEventArgs e)
         {
             int i = 0;
@@ -725,27 +714,5 @@ namespace Mooring_Calculator
                     break;
             }
         }
-        #region Windows Form Designer Generated Code
-        private System.Windows.Forms.Label LBL_ChainLength;
-        private System.Windows.Forms.TextBox TXT_ChainLength;
-        private System.Windows.Forms.Label LBL_SinkerMass;
-        private System.Windows.Forms.TextBox TXT_SinkerMass;
-
-        private System.Windows.Forms.Label LBL_DynamicLoads;
-        private System.Windows.Forms.Label LBL_StaticLoads;
-        private System.Windows.Forms.Label LBL_BuoyLocation;
-
-        private System.Windows.Forms.ComboBox CMB_Buoy;
-        private System.Windows.Forms.Label LBL_Chain;
-        private System.Windows.Forms.ComboBox CMB_Chain;
-        private System.Windows.Forms.Label LBL_ChainDetails;
-        private System.Windows.Forms.Label LBL_WaterDepth;
-        private System.Windows.Forms.TextBox TXT_WaterDepth_Min;
-        private System.Windows.Forms.TextBox TXT_WaterDepth_Max;
-        private System.Windows.Forms.Label LBL_WindSpeed;
-        private System.Windows.Forms.TextBox TXT_WindSpeed;
-        private System.Windows.Forms.Label LBL_WaterSpeed;
-        private System.Windows.Forms.TextBox TXT_WaterSpeed;
-        #endregion
     }
 }
