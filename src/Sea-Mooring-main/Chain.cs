@@ -853,8 +853,8 @@ namespace Mooring_Calculator
                 float Force_B_R = 0;
                 if (Compare_2_R >= Mass_Ratio_B2A * LinkLength)
                 {
-                    float Fixed_B_X = Old_B_X - (Mass_Ratio_B2A * LinkLength * (float)Math.Cos((double)Compare_2_Theta));
-                    float Fixed_B_Y = Old_B_Y - (Mass_Ratio_B2A * LinkLength * (float)Math.Sin((double)Compare_2_Theta));
+                    float Fixed_B_X = Old_B_X + (Mass_Ratio_B2A * LinkLength * (float)Math.Cos((double)Compare_2_Theta));
+                    float Fixed_B_Y = Old_B_Y + (Mass_Ratio_B2A * LinkLength * (float)Math.Sin((double)Compare_2_Theta));
 
                     Force_B_X = get_Mass(i + 1) * (Fixed_B_X - New_B_X) / (TIME_STEP * TIME_STEP);
                     Force_B_Y = get_Mass(i + 1) * (Fixed_B_Y - New_B_Y) / (TIME_STEP * TIME_STEP);
