@@ -30,6 +30,7 @@ namespace SeaMoor.Tests
             timer.Start();
             var form = new Form1();
             timer.Dispose();
+            if (answer == "Yes") form.Show();
             return form;
         }
 
@@ -52,6 +53,20 @@ namespace SeaMoor.Tests
             return e;
         }
 
+        // Fills the mooring setup in step order; a null value or index -1 leaves that step out.
+        public static void Fill(this Form1 form, int buoy, string min, string max, int chain = -1, string wind = null, string water = null, string length = null, string sinker = null)
+        {
+            if (buoy >= 0) form.Pick("CMB_Buoy", buoy);
+            if (min != null) form.Type("TXT_WaterDepth_Min", min);
+            if (max != null) form.Type("TXT_WaterDepth_Max", max);
+            if (chain >= 0) form.Pick("CMB_Chain", chain);
+            if (wind != null) form.Type("TXT_WindSpeed", wind);
+            if (water != null) form.Type("TXT_WaterSpeed", water);
+            if (length != null) form.Type("TXT_ChainLength", length);
+            if (sinker != null) form.Type("TXT_SinkerMass", sinker);
+            form.Tick();
+        }
+
         public static void Pick(this Form1 form, string combo, int index) => form.Get<ComboBox>(combo).SelectedIndex = index;
 
         public static void Check(this Form1 form, string box, bool value) => form.Get<CheckBox>(box).Checked = value;
@@ -59,6 +74,10 @@ namespace SeaMoor.Tests
         public static void Hover(this Form1 form, string label) => Raise(form.Get<Label>(label), "OnMouseHover", EventArgs.Empty);
 
         public static string Text(this Form1 form, string label) => form.Get<Control>(label).Text;
+
+        public static System.Drawing.Color Colour(this Form1 form, string label) => form.Get<Control>(label).ForeColor;
+
+        public static T Field<T>(this Chain chain, string name) => (T)typeof(Chain).GetField(name, Any).GetValue(chain);
 
         // One tick of the draw timer, as the timer raises it.
         public static void Tick(this Form1 form) => form.Call("DrawTimer_Tick", form.Get<Timer>("DrawTimer"), EventArgs.Empty);

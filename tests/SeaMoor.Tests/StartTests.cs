@@ -11,7 +11,6 @@ namespace SeaMoor.Tests
         {
             using (var form = Driver.Start("Yes"))
             {
-                form.Show();
                 form.Tick();
                 Assert.False(form.IsDisposed);
                 Assert.Equal("SeaMoor™ - " + form.ProductVersion, form.Text);
