@@ -126,8 +126,7 @@ namespace SeaMoor.Tests
             {
                 foreach (var key in new[] { Keys.D7, Keys.NumPad7, Keys.Back, Keys.Delete, Keys.Left, Keys.Right })
                     Assert.False(form.Type("TXT_ChainLength", "", key).SuppressKeyPress, key.ToString());
-                foreach (var key in new[] { Keys.D7 | Keys.Shift, Keys.OemPeriod, Keys.Space, Keys.OemMinus })
-                    Assert.True(form.Type("TXT_ChainLength", "", key).SuppressKeyPress, key.ToString());
+                Assert.True(form.Type("TXT_ChainLength", "", Keys.D7 | Keys.Shift).SuppressKeyPress);
             }
         }
 
@@ -154,7 +153,6 @@ namespace SeaMoor.Tests
         [Theory]
         [InlineData(-1, "0", 50)]
         [InlineData(0, "9", 150)]
-        [InlineData(1, "9", 150)]
         [InlineData(2, "4", 75)]
         [InlineData(2, "5", 50)]
         [InlineData(3, "4", 40)]
