@@ -40,7 +40,7 @@ namespace SeaMoor.Tests
 
         public static object Call(this Form1 form, string name, params object[] args) => typeof(Form1).GetMethod(name, Any).Invoke(form, args);
 
-        static void Raise(Control control, string method, EventArgs e) => typeof(Control).GetMethod(method, Any).Invoke(control, new object[] { e });
+        public static void Raise(Control control, string method, EventArgs e) => typeof(Control).GetMethod(method, Any).Invoke(control, new object[] { e });
 
         // Types a whole value into a number box: its key-down filter, then its key-up handler.
         public static KeyEventArgs Type(this Form1 form, string box, string text, Keys key = Keys.D0)

@@ -202,7 +202,7 @@ namespace SeaMoor.Tests
                 Assert.Equal(new Point(542, 198), formula.Location);
 
                 Cursor.Position = Point.Empty;
-                typeof(Control).GetMethod("OnMouseLeave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { System.EventArgs.Empty });
+                Driver.Raise(box, "OnMouseLeave", System.EventArgs.Empty);
                 Assert.False(box.Visible);
                 Assert.False(formula.Visible);
 
