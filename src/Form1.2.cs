@@ -416,7 +416,7 @@ namespace Mooring_Calculator
             // PIC_Cydero 
             // 
             System.IO.Stream stream = this.GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.cydero_logo.gif");
-            this.PIC_Cydero.Image = new System.Drawing.Bitmap(stream);
+            this.PIC_Cydero.Image = new System.Drawing.Bitmap(new System.Drawing.Bitmap(stream));
             stream.Close();
             this.PIC_Cydero.Location = new Point(10,0);
             this.PIC_Cydero.Size = new System.Drawing.Size(360,137);

@@ -132,8 +132,8 @@ namespace Mooring_Calculator
     		    LBL_InvoiceCost.Text += "\n?";
     		    LBL_InvoiceCost.Text += "\n?";
     		    LBL_InvoiceCost.Text += "\n?";
-    		    LBL_InvoiceCost.Text += "\n?";
     		    LBL_InvoiceCost.Text += "\n$388";
+    		    LBL_InvoiceCost.Text += "\n?";
     		    LBL_InvoiceCost.Text += "\n?";
     		    LBL_InvoiceCost.Text += "\n\n?";
 			}
@@ -223,8 +223,8 @@ namespace Mooring_Calculator
     		    LBL_InvoiceCost.Text += "\n?";
     		    LBL_InvoiceCost.Text += "\n?";
     		    LBL_InvoiceCost.Text += "\n?";
-    		    LBL_InvoiceCost.Text += "\n?";
     		    LBL_InvoiceCost.Text += "\n$122";
+    		    LBL_InvoiceCost.Text += "\n?";
     		    LBL_InvoiceCost.Text += "\n?";
     		    LBL_InvoiceCost.Text += "\n\n?";
 			}

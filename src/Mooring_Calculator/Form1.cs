@@ -29,7 +29,7 @@ namespace Mooring_Calculator
 					ChainSimulation.SetBuoy_WindArea(Form1.DENSITY_AIR, 5.0f, 9.2f); //WindForce
 					ChainSimulation.SetBuoy_WaterArea(1.0f, 5.3f, 9.2f); //WaterForce
 					s = this.GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.Trident_100px.gif");
-					PIC_Buoy.Image = new System.Drawing.Bitmap(s);
+					PIC_Buoy.Image = new System.Drawing.Bitmap(new System.Drawing.Bitmap(s));
 					PIC_Buoy.Size = new System.Drawing.Size(51, BUOY_SLB750);
 					PIC_Buoy.Visible = true;
 					s.Close();
@@ -49,7 +49,7 @@ namespace Mooring_Calculator
 					ChainSimulation.SetBuoy_WindArea(Form1.DENSITY_AIR, 5.0f, 7.8f); //WindForce
 					ChainSimulation.SetBuoy_WaterArea(1.0f, 5.3f, 7.8f); //WaterForce
 					s = this.GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.Trident_100pix.gif");
-					PIC_Buoy.Image = new System.Drawing.Bitmap(s);
+					PIC_Buoy.Image = new System.Drawing.Bitmap(new System.Drawing.Bitmap(s));
 					PIC_Buoy.Size = new System.Drawing.Size(51, BUOY_SLB750);
 					PIC_Buoy.Visible = true;
 					s.Close();
@@ -69,7 +69,7 @@ namespace Mooring_Calculator
 					ChainSimulation.SetBuoy_WindArea(0.2f, 2.7f, 4.2f); //WindForce
 					ChainSimulation.SetBuoy_WaterArea(0.2f, 2.6f, 4.2f); //WaterForce
 					s = this.GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.Nautilus_100pix.gif");
-					PIC_Buoy.Image = new System.Drawing.Bitmap(s);
+					PIC_Buoy.Image = new System.Drawing.Bitmap(new System.Drawing.Bitmap(s));
 					PIC_Buoy.Size = new System.Drawing.Size(49, BUOY_SLB750);
 					PIC_Buoy.Visible = true;
 					s.Close();
@@ -89,7 +89,7 @@ namespace Mooring_Calculator
 					ChainSimulation.SetBuoy_WindArea(0.1f, 2.4f, 2.5f); //WindForce
 					ChainSimulation.SetBuoy_WaterArea(0.0f, 2.4f, 2.5f); //WaterForce
 					s = this.GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.Poseidon_100pix.gif");
-					PIC_Buoy.Image = new System.Drawing.Bitmap(s);
+					PIC_Buoy.Image = new System.Drawing.Bitmap(new System.Drawing.Bitmap(s));
 					PIC_Buoy.Size = new System.Drawing.Size(48, BUOY_SLB750);
 					PIC_Buoy.Visible = true;
 					s.Close();
@@ -109,7 +109,7 @@ namespace Mooring_Calculator
 					ChainSimulation.SetBuoy_WindArea(0.2f, 2.1f, 2.5f); //WindForce
 					ChainSimulation.SetBuoy_WaterArea(0.0f, 2.1f, 2.5f); //WaterForce
 					s = this.GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.SLB1500_100pix.gif");
-					PIC_Buoy.Image = new System.Drawing.Bitmap(s); 
+					PIC_Buoy.Image = new System.Drawing.Bitmap(new System.Drawing.Bitmap(s)); 
 					PIC_Buoy.Size = new System.Drawing.Size(64, BUOY_SLB750);
 					PIC_Buoy.Visible = true;
 					s.Close();
@@ -129,7 +129,7 @@ namespace Mooring_Calculator
 					ChainSimulation.SetBuoy_WindArea(0.4f, 1.3f, 1.76f); //WindForce
 					ChainSimulation.SetBuoy_WaterArea(0.4f, 1.3f, 1.76f); //WaterForce
 					s = this.GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.SLB1250_100pix.gif");
-					PIC_Buoy.Image = new System.Drawing.Bitmap(s);
+					PIC_Buoy.Image = new System.Drawing.Bitmap(new System.Drawing.Bitmap(s));
 					PIC_Buoy.Size = new System.Drawing.Size(54, BUOY_SLB750);
 					PIC_Buoy.Visible = true;
 					s.Close();
@@ -149,7 +149,7 @@ namespace Mooring_Calculator
 					ChainSimulation.SetBuoy_WindArea(0.0f, 1.3f, 0.45f); //WindForce
 					ChainSimulation.SetBuoy_WaterArea(0.0f, Form1.DENSITY_AIR, 0.45f); //WaterForce
 					s = this.GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.SLB700_100pix.gif");
-					PIC_Buoy.Image = new System.Drawing.Bitmap(s);
+					PIC_Buoy.Image = new System.Drawing.Bitmap(new System.Drawing.Bitmap(s));
 					PIC_Buoy.Size = new System.Drawing.Size(46, BUOY_SLB750);
 					PIC_Buoy.Visible = true;
 					s.Close();
@@ -169,7 +169,7 @@ namespace Mooring_Calculator
 					ChainSimulation.SetBuoy_WindArea(0.0f, 1.0f, 0.34f); //WindForce
 					ChainSimulation.SetBuoy_WaterArea(0.0f, 1.0f, 0.34f); //WaterForce
 					s = this.GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.SLB610_100pix.gif");
-					PIC_Buoy.Image = new System.Drawing.Bitmap(s);
+					PIC_Buoy.Image = new System.Drawing.Bitmap(new System.Drawing.Bitmap(s));
 					PIC_Buoy.Size = new System.Drawing.Size(49, BUOY_SLB750);
 					PIC_Buoy.Visible = true;
 					s.Close();
@@ -189,7 +189,7 @@ namespace Mooring_Calculator
 					ChainSimulation.SetBuoy_WindArea(0.0f, 1.0f, 0.3f); //WindForce
 					ChainSimulation.SetBuoy_WaterArea(0.0f, 0.9f, 0.3f); //WaterForce
 					s = this.GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.SLB600_100pix.gif");
-					PIC_Buoy.Image = new System.Drawing.Bitmap(s);
+					PIC_Buoy.Image = new System.Drawing.Bitmap(new System.Drawing.Bitmap(s));
 					PIC_Buoy.Size = new System.Drawing.Size(50, BUOY_SLB750);
 					PIC_Buoy.Visible = true;
 					s.Close();

@@ -505,13 +505,13 @@ namespace Mooring_Calculator
             {
                 if (Position_Y[i] < Depth)
                 {
-                    Force_Buoyancy[i] = TIME_STEP * (Chain_Mass * LinkLength * DENSITY_AIR / DENSITY_STEEL);
+                    Force_Buoyancy[i] = TIME_STEP * (Chain_Mass * LinkLength * DENSITY_WATER / DENSITY_STEEL * (float)(9.81));
                 } // if
             } // for i
             // Sinker
             if (Position_Y[Links] < Depth)
             {
-                Force_Buoyancy[Links] = TIME_STEP * (Sinker_Mass * DENSITY_WATER / DENSITY_CONTRETE);
+                Force_Buoyancy[Links] = TIME_STEP * (Sinker_Mass * DENSITY_WATER / DENSITY_CONTRETE * (float)(9.81));
             } // if
         } // Physics_Buoyancy
 

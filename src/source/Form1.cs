@@ -26,7 +26,7 @@ namespace Mooring_Calculator
             LBL_MouseHover.Visible = true;
 
             Stream myStream = this.GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.IALA2009_Hauling.gif");
-            PIC_MouseHover.Image = new Bitmap(myStream);
+            PIC_MouseHover.Image = new Bitmap(new Bitmap(myStream));
             PIC_MouseHover.Size = new Size(294, 50);
             PIC_MouseHover.Location = new Point(LBL_MouseHover.Location.X + 4, LBL_MouseHover.Location.Y + 16);
             PIC_MouseHover.Visible = true;
@@ -51,7 +51,7 @@ namespace Mooring_Calculator
             LBL_MouseHover.Visible = true;
 
             Stream myStream = this.GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.IALA2009_Horizontal.gif");
-            PIC_MouseHover.Image = new Bitmap(myStream);
+            PIC_MouseHover.Image = new Bitmap(new Bitmap(myStream));
             PIC_MouseHover.Size = new Size(135, 23);
             PIC_MouseHover.Location = new Point(LBL_MouseHover.Location.X + 4, LBL_MouseHover.Location.Y + 16);
             PIC_MouseHover.Visible = true;
@@ -68,7 +68,7 @@ namespace Mooring_Calculator
             LBL_MouseHover.Visible = true;
 
             Stream myStream = this.GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.IALA2009_TautVertical.gif");
-            PIC_MouseHover.Image = new Bitmap(myStream);
+            PIC_MouseHover.Image = new Bitmap(new Bitmap(myStream));
             PIC_MouseHover.Size = new Size(354, 68);
             PIC_MouseHover.Location = new Point(LBL_MouseHover.Location.X + 4, LBL_MouseHover.Location.Y + LBL_MouseHover.Size.Height - PIC_MouseHover.Size.Height - 28);
             PIC_MouseHover.Visible = true;
@@ -85,7 +85,7 @@ namespace Mooring_Calculator
             LBL_MouseHover.Visible = true;
 
             Stream myStream = this.GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.IALA2009_TautProofLoad.gif");
-            PIC_MouseHover.Image = new Bitmap(myStream);
+            PIC_MouseHover.Image = new Bitmap(new Bitmap(myStream));
             PIC_MouseHover.Size = new Size(255, 35);
             PIC_MouseHover.Location = new Point(LBL_MouseHover.Location.X + 4, LBL_MouseHover.Location.Y + LBL_MouseHover.Size.Height - PIC_MouseHover.Size.Height - 70);
             PIC_MouseHover.Visible = true;
@@ -102,7 +102,7 @@ namespace Mooring_Calculator
             LBL_MouseHover.Visible = true;
 
             Stream myStream = this.GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.IALA2009_TautBuoyancy.gif");
-            PIC_MouseHover.Image = new Bitmap(myStream);
+            PIC_MouseHover.Image = new Bitmap(new Bitmap(myStream));
             PIC_MouseHover.Size = new Size(225, 69);
             PIC_MouseHover.Location = new Point(LBL_MouseHover.Location.X + 4, LBL_MouseHover.Location.Y + 16);
             PIC_MouseHover.Visible = true;
@@ -119,7 +119,7 @@ namespace Mooring_Calculator
             LBL_MouseHover.Visible = true;
 
             Stream myStream = this.GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.IALA2009_TautRadius.gif");
-            PIC_MouseHover.Image = new Bitmap(myStream);
+            PIC_MouseHover.Image = new Bitmap(new Bitmap(myStream));
             PIC_MouseHover.Size = new Size(509, 63);
             PIC_MouseHover.Location = new Point(LBL_MouseHover.Location.X + 4, LBL_MouseHover.Location.Y + 16);
             PIC_MouseHover.Visible = true;
@@ -136,7 +136,7 @@ namespace Mooring_Calculator
             LBL_MouseHover.Visible = true;
 
             Stream myStream = this.GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.IALA2009_TautMass.gif");
-            PIC_MouseHover.Image = new Bitmap(myStream);
+            PIC_MouseHover.Image = new Bitmap(new Bitmap(myStream));
             PIC_MouseHover.Size = new Size(316, 50);
             PIC_MouseHover.Location = new Point(LBL_MouseHover.Location.X + 4, LBL_MouseHover.Location.Y + 20);
             PIC_MouseHover.Visible = true;
@@ -153,7 +153,7 @@ namespace Mooring_Calculator
             LBL_MouseHover.Visible = true;
 
             Stream myStream = this.GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.IALA2009_Hauling.gif");
-            PIC_MouseHover.Image = new Bitmap(myStream);
+            PIC_MouseHover.Image = new Bitmap(new Bitmap(myStream));
             PIC_MouseHover.Size = new Size(294, 50);
             PIC_MouseHover.Location = new Point(LBL_MouseHover.Location.X + 4, LBL_MouseHover.Location.Y + 16);
             PIC_MouseHover.Visible = true;

@@ -75,6 +75,8 @@ namespace SeaMoor.Tests
                 Assert.Equal("Horozontal Load = 1310.5 N", form.Text("LBL_IALA2009_SlackHorozontal"));
                 Assert.Equal("Transitional Length = 24.422 m, 37.321 m", form.Text("LBL_IALA2009_TransLength"));
                 Assert.Equal("Transitional Mooring\n24.422m to 37.321m", form.Text("LBL_IALA2009_TransTitle"));
+                Assert.Equal("Slack Mooring\n > 37.321m", form.Text("LBL_IALA2009_SlackTitle"));
+                Assert.Equal("Taut Mooring\n < 24.422m", form.Text("LBL_IALA2009_TautTitle"));
                 Assert.Equal("Minimum Proof Load = 11831.9 N\n1.21 Tonne", form.Text("LBL_IALA2009_SlackProofLoad"));
                 Assert.Equal("Reserve Buoyancy = 0.827 m³", form.Text("LBL_IALA2009_SlackBuoyancy"));
                 Assert.Equal("Min Sinker Mass = 350.4 kg, 230.8 kg", form.Text("LBL_IALA2009_TransMass"));
@@ -176,6 +178,16 @@ namespace SeaMoor.Tests
                 Assert.Equal("Description\n\nSLB700 Buoy Assembly\nD-Shackle\nD-Shackle\nChain\nSinker", form.Text("LBL_InvoiceDesc"));
                 Assert.Equal("Size\n\n\n16mm\n10mm\nChain\n80kg", form.Text("LBL_InvoiceSize"));
                 Assert.Equal("Quantity\n\n1\n1\n2\n20m\n1", form.Text("LBL_InvoiceCount"));
+
+                // A known price stands on its part's row, never on the chain's.
+                foreach (var (buoy, price) in new[] { (2, "$388"), (4, "$122") })
+                {
+                    form.Pick("CMB_Buoy", buoy);
+                    var rows = form.Text("LBL_InvoiceDesc").Split('\n');
+                    var costs = form.Text("LBL_InvoiceCost").Split('\n');
+                    Assert.Equal(price, costs[System.Array.IndexOf(rows, "Swivel, Eye to Eye")]);
+                    Assert.Equal("?", costs[System.Array.IndexOf(rows, "Chain")]);
+                }
 
                 form.Check("CHK_Invoice", false);
                 Assert.False(form.Get<GroupBox>("GRP_Invoice").Visible);

@@ -98,6 +98,11 @@ namespace SeaMoor.Tests
                 Assert.Equal(Color.Black, form.Colour("LBL_Cydero2009_HSinkerForce"));
                 Assert.True(form.Get<Label>("LBL_DynamicLoads").Enabled);
                 Assert.True(form.Get<Chain>("ChainSimulation").Field<bool>("Draw_Simulation"));
+                Assert.Equal(1.7952f, form.Get<Chain>("ChainSimulation").Field<float>("Sinker_Area"), 4);
+
+                form.Fill(-1, null, null, -1, null, null, "0");
+                Assert.False(form.Get<Chain>("ChainSimulation").Field<bool>("Draw_Simulation"));
+                Assert.True(form.Get<TextBox>("TXT_SinkerMass").Enabled);
             }
         }
 

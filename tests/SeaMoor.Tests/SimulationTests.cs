@@ -13,7 +13,7 @@ namespace SeaMoor.Tests
             float.Parse(Regex.Match(text, Regex.Escape(name) + @": (\S+)").Groups[1].Value.TrimEnd('m'), CultureInfo.CurrentCulture);
 
         // Sets every input as a user does in step order, then lets the draw timer run the simulation.
-        static (string peak, string location, bool pictureOnTop) Simulate(int buoy, string min, string max, int chain, string wind, string water, string length, string sinker)
+        static (string peak, string location, bool pictureOnTop, Chain simulation) Simulate(int buoy, string min, string max, int chain, string wind, string water, string length, string sinker)
         {
             using (var form = Driver.Start("Yes"))
             {
@@ -23,14 +23,14 @@ namespace SeaMoor.Tests
                 var simulation = form.Get<Chain>("ChainSimulation");
                 var picture = form.Get<PictureBox>("PIC_Buoy");
                 bool onTop = picture.Visible && picture.Left + picture.Width / 2 == simulation.GetBuoyLocation_ScreenX() && picture.Bottom == simulation.GetBuoyLocation_ScreenY();
-                return (form.Text("LBL_DynamicLoads"), form.Text("LBL_BuoyLocation"), onTop);
+                return (form.Text("LBL_DynamicLoads"), form.Text("LBL_BuoyLocation"), onTop, simulation);
             }
         }
 
         [Fact]
         public void WindAndCurrentDriftTheBuoyDownwindWithinTheChainsReach()
         {
-            var (peak, location, pictureOnTop) = Simulate(2, "10", "20", 5, "30", "3", "60", "3600");
+            var (peak, location, pictureOnTop, _) = Simulate(2, "10", "20", 5, "30", "3", "60", "3600");
             float force = Figure(peak, "Peak Chain Force (N)");
             float x = Figure(location, "Buoy Location");
             Assert.True(!float.IsNaN(force) && !float.IsInfinity(force) && force > 0, peak);
@@ -43,10 +43,18 @@ namespace SeaMoor.Tests
         [Fact]
         public void InCalmWaterTheBuoyStaysOverItsSinker()
         {
-            var (peak, location, _) = Simulate(6, "8", "8", 0, "0", "0", "20", "80");
+            var (peak, location, _, simulation) = Simulate(6, "8", "8", 0, "0", "0", "20", "80");
             float force = Figure(peak, "Peak Chain Force (N)");
             Assert.True(!float.IsNaN(force) && !float.IsInfinity(force), peak);
             Assert.InRange(Math.Abs(Figure(location, "Buoy Location")), 0, 1);
+
+            // Under water a link and the sinker are buoyed by the weight of the water they displace.
+            int links = simulation.Field<int>("Links");
+            var buoyancy = simulation.Field<float[]>("Force_Buoyancy");
+            var gravity = simulation.Field<float[]>("Force_Gravity");
+            Assert.True(simulation.Field<float[]>("Position_Y")[links / 2] < simulation.Field<float>("Depth"));
+            Assert.Equal(1027f / 7800f, -buoyancy[links / 2] / gravity[links / 2], 4);
+            Assert.Equal(1027f / 2400f, -buoyancy[links] / gravity[links], 4);
         }
     }
 }

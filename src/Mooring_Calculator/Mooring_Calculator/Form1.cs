@@ -103,8 +103,8 @@ namespace Mooring_Calculator
                 LBL_IALA2009_SlackTitle.ForeColor = Color.Black;
                 LBL_IALA2009_TautTitle.ForeColor = Color.Black;
                 LBL_IALA2009_TransTitle.Text = string.Format("Transitional Mooring\n{0:0.000}m to {1:0.000}m", minTransLength, maxTransLength);
-                LBL_IALA2009_SlackTitle.Text = string.Format("Slack Mooring\n > {0:0.000}m", minTransLength);
-                LBL_IALA2009_TautTitle.Text = string.Format("Taut Mooring\n < {0:0.000}m", maxTransLength);
+                LBL_IALA2009_SlackTitle.Text = string.Format("Slack Mooring\n > {0:0.000}m", maxTransLength);
+                LBL_IALA2009_TautTitle.Text = string.Format("Taut Mooring\n < {0:0.000}m", minTransLength);
             }
 
             LBL_IALA2009_TransVertical.Text = "Vertical Load = 0.0 N";

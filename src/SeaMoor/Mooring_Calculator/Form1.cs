@@ -34,7 +34,7 @@ namespace Mooring_Calculator {
             LBL_MouseHover.Visible = true;
 
             Stream ImageStream = GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.IALA1998_WindForce.gif");
-            PIC_MouseHover.Image = new Bitmap(ImageStream);
+            PIC_MouseHover.Image = new Bitmap(new Bitmap(ImageStream));
             PIC_MouseHover.Size = new Size(216, 30);
             PIC_MouseHover.Location = new Point(LBL_MouseHover.Location.X + 4, LBL_MouseHover.Location.Y + 20);
             PIC_MouseHover.Visible = true;
@@ -49,7 +49,7 @@ namespace Mooring_Calculator {
             LBL_MouseHover.Visible = true;
 
             Stream ImageStream = GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.IALA1998_TideForce.gif");
-            PIC_MouseHover.Image = new Bitmap(ImageStream);
+            PIC_MouseHover.Image = new Bitmap(new Bitmap(ImageStream));
             PIC_MouseHover.Size = new Size(243, 30);
             PIC_MouseHover.Location = new Point(LBL_MouseHover.Location.X + 4, LBL_MouseHover.Location.Y + 20);
             PIC_MouseHover.Visible = true;
@@ -64,7 +64,7 @@ namespace Mooring_Calculator {
             LBL_MouseHover.Visible = true;
 
             Stream ImageStream = GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.IALA1998_TensionAngle.gif");
-            PIC_MouseHover.Image = new Bitmap(ImageStream);
+            PIC_MouseHover.Image = new Bitmap(new Bitmap(ImageStream));
             PIC_MouseHover.Size = new Size(110, 41);
             PIC_MouseHover.Location = new Point(LBL_MouseHover.Location.X + 4, LBL_MouseHover.Location.Y + 20);
             PIC_MouseHover.Visible = true;
@@ -79,7 +79,7 @@ namespace Mooring_Calculator {
             LBL_MouseHover.Visible = true;
 
             Stream ImageStream = GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.IALA1998_ProofLoad.gif");
-            PIC_MouseHover.Image = new Bitmap(ImageStream);
+            PIC_MouseHover.Image = new Bitmap(new Bitmap(ImageStream));
             PIC_MouseHover.Size = new Size(131, 27);
             PIC_MouseHover.Location = new Point(LBL_MouseHover.Location.X + 4, LBL_MouseHover.Location.Y + LBL_MouseHover.Size.Height - PIC_MouseHover.Size.Height - 70);
             PIC_MouseHover.Visible = true;
@@ -94,7 +94,7 @@ namespace Mooring_Calculator {
             LBL_MouseHover.Visible = true;
 
             Stream ImageStream = GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.IALA1998_TransLength.gif");
-            PIC_MouseHover.Image = new Bitmap(ImageStream);
+            PIC_MouseHover.Image = new Bitmap(new Bitmap(ImageStream));
             PIC_MouseHover.Size = new Size(127, 39);
             PIC_MouseHover.Location = new Point(LBL_MouseHover.Location.X + 4, LBL_MouseHover.Location.Y + LBL_MouseHover.Size.Height - PIC_MouseHover.Size.Height - 56);
             PIC_MouseHover.Visible = true;
@@ -109,7 +109,7 @@ namespace Mooring_Calculator {
             LBL_MouseHover.Visible = true;
 
             Stream ImageStream = GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.IALA1998_DropLength.gif");
-            PIC_MouseHover.Image = new Bitmap(ImageStream);
+            PIC_MouseHover.Image = new Bitmap(new Bitmap(ImageStream));
             PIC_MouseHover.Size = new Size(179, 41);
             PIC_MouseHover.Location = new Point(LBL_MouseHover.Location.X + 4, LBL_MouseHover.Location.Y + LBL_MouseHover.Size.Height - PIC_MouseHover.Size.Height - 56);
             PIC_MouseHover.Visible = true;
@@ -124,7 +124,7 @@ namespace Mooring_Calculator {
             LBL_MouseHover.Visible = true;
 
             Stream ImageStream = GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.IALA1998_SwingRadius.gif");
-            PIC_MouseHover.Image = new Bitmap(ImageStream);
+            PIC_MouseHover.Image = new Bitmap(new Bitmap(ImageStream));
             PIC_MouseHover.Size = new Size(113, 35);
             PIC_MouseHover.Location = new Point(LBL_MouseHover.Location.X + 4, LBL_MouseHover.Location.Y + LBL_MouseHover.Size.Height - PIC_MouseHover.Size.Height - 28);
             PIC_MouseHover.Visible = true;
@@ -139,7 +139,7 @@ namespace Mooring_Calculator {
             LBL_MouseHover.Visible = true;
 
             Stream ImageStream = GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.IALA1998_WindForce.gif");
-            PIC_MouseHover.Image = new Bitmap(ImageStream);
+            PIC_MouseHover.Image = new Bitmap(new Bitmap(ImageStream));
             PIC_MouseHover.Size = new Size(216, 30);
             PIC_MouseHover.Location = new Point(LBL_MouseHover.Location.X + 4, LBL_MouseHover.Location.Y + 20);
             PIC_MouseHover.Visible = true;
@@ -154,7 +154,7 @@ namespace Mooring_Calculator {
             LBL_MouseHover.Visible = true;
 
             Stream ImageStream = GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.IALA1998_TideForce.gif");
-            PIC_MouseHover.Image = new Bitmap(ImageStream);
+            PIC_MouseHover.Image = new Bitmap(new Bitmap(ImageStream));
             PIC_MouseHover.Size = new Size(243, 30);
             PIC_MouseHover.Location = new Point(LBL_MouseHover.Location.X + 4, LBL_MouseHover.Location.Y + 20);
             PIC_MouseHover.Visible = true;
@@ -169,7 +169,7 @@ namespace Mooring_Calculator {
             LBL_MouseHover.Visible = true;
 
             Stream ImageStream = GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.IALA2009_TransLength.gif");
-            PIC_MouseHover.Image = new Bitmap(ImageStream);
+            PIC_MouseHover.Image = new Bitmap(new Bitmap(ImageStream));
             PIC_MouseHover.Size = new Size(167, 60);
             PIC_MouseHover.Location = new Point(LBL_MouseHover.Location.X + 4, LBL_MouseHover.Location.Y + 16);
             PIC_MouseHover.Visible = true;
@@ -191,7 +191,7 @@ namespace Mooring_Calculator {
             LBL_MouseHover.Visible = true;
 
             Stream ImageStream = GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.IALA2009_Horizontal.gif");
-            PIC_MouseHover.Image = new Bitmap(ImageStream);
+            PIC_MouseHover.Image = new Bitmap(new Bitmap(ImageStream));
             PIC_MouseHover.Size = new Size(135, 23);
             PIC_MouseHover.Location = new Point(LBL_MouseHover.Location.X + 4, LBL_MouseHover.Location.Y + 16);
             PIC_MouseHover.Visible = true;
@@ -213,7 +213,7 @@ namespace Mooring_Calculator {
             LBL_MouseHover.Visible = true;
 
             Stream ImageStream = GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.IALA2009_ProofLoad.gif");
-            PIC_MouseHover.Image = new Bitmap(ImageStream);
+            PIC_MouseHover.Image = new Bitmap(new Bitmap(ImageStream));
             PIC_MouseHover.Size = new Size(176, 25);
             PIC_MouseHover.Location = new Point(LBL_MouseHover.Location.X + 4, LBL_MouseHover.Location.Y + LBL_MouseHover.Size.Height - PIC_MouseHover.Size.Height - 84);
             PIC_MouseHover.Visible = true;
@@ -228,7 +228,7 @@ namespace Mooring_Calculator {
             LBL_MouseHover.Visible = true;
 
             Stream ImageStream = GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.IALA2009_Buoyancy.gif");
-            PIC_MouseHover.Image = new Bitmap(ImageStream);
+            PIC_MouseHover.Image = new Bitmap(new Bitmap(ImageStream));
             PIC_MouseHover.Size = new Size(185, 46);
             PIC_MouseHover.Location = new Point(LBL_MouseHover.Location.X + 4, LBL_MouseHover.Location.Y + 20);
             PIC_MouseHover.Visible = true;
@@ -243,7 +243,7 @@ namespace Mooring_Calculator {
             LBL_MouseHover.Visible = true;
 
             Stream ImageStream = GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.IALA2009_TransRadius.gif");
-            PIC_MouseHover.Image = new Bitmap(ImageStream);
+            PIC_MouseHover.Image = new Bitmap(new Bitmap(ImageStream));
             PIC_MouseHover.Size = new Size(254, 65);
             PIC_MouseHover.Location = new Point(LBL_MouseHover.Location.X + 4, LBL_MouseHover.Location.Y + 16);
             PIC_MouseHover.Visible = true;
@@ -258,7 +258,7 @@ namespace Mooring_Calculator {
             LBL_MouseHover.Visible = true;
 
             Stream ImageStream = GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.IALA2009_SinkerMass.gif");
-            PIC_MouseHover.Image = new Bitmap(ImageStream);
+            PIC_MouseHover.Image = new Bitmap(new Bitmap(ImageStream));
             PIC_MouseHover.Size = new Size(267, 55);
             PIC_MouseHover.Location = new Point(LBL_MouseHover.Location.X + 4, LBL_MouseHover.Location.Y + 16);
             PIC_MouseHover.Visible = true;
@@ -273,7 +273,7 @@ namespace Mooring_Calculator {
             LBL_MouseHover.Visible = true;
 
             Stream ImageStream = GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.IALA2009_Hauling.gif");
-            PIC_MouseHover.Image = new Bitmap(ImageStream);
+            PIC_MouseHover.Image = new Bitmap(new Bitmap(ImageStream));
             PIC_MouseHover.Size = new Size(294, 50);
             PIC_MouseHover.Location = new Point(LBL_MouseHover.Location.X + 4, LBL_MouseHover.Location.Y + 16);
             PIC_MouseHover.Visible = true;
@@ -295,7 +295,7 @@ namespace Mooring_Calculator {
             LBL_MouseHover.Visible = true;
 
             Stream ImageStream = GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.IALA2009_Horizontal.gif");
-            PIC_MouseHover.Image = new Bitmap(ImageStream);
+            PIC_MouseHover.Image = new Bitmap(new Bitmap(ImageStream));
             PIC_MouseHover.Size = new Size(135, 23);
             PIC_MouseHover.Location = new Point(LBL_MouseHover.Location.X + 4, LBL_MouseHover.Location.Y + 16);
             PIC_MouseHover.Visible = true;
@@ -317,7 +317,7 @@ namespace Mooring_Calculator {
             LBL_MouseHover.Visible = true;
 
             Stream ImageStream = GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.IALA2009_ProofLoad.gif");
-            PIC_MouseHover.Image = new Bitmap(ImageStream);
+            PIC_MouseHover.Image = new Bitmap(new Bitmap(ImageStream));
             PIC_MouseHover.Size = new Size(176, 25);
             PIC_MouseHover.Location = new Point(LBL_MouseHover.Location.X + 4, LBL_MouseHover.Location.Y + LBL_MouseHover.Size.Height - PIC_MouseHover.Size.Height - 84);
             PIC_MouseHover.Visible = true;
@@ -332,7 +332,7 @@ namespace Mooring_Calculator {
             LBL_MouseHover.Visible = true;
 
             Stream ImageStream = GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.IALA2009_Buoyancy.gif");
-            PIC_MouseHover.Image = new Bitmap(ImageStream);
+            PIC_MouseHover.Image = new Bitmap(new Bitmap(ImageStream));
             PIC_MouseHover.Size = new Size(185, 46);
             PIC_MouseHover.Location = new Point(LBL_MouseHover.Location.X + 4, LBL_MouseHover.Location.Y + 20);
             PIC_MouseHover.Visible = true;
@@ -347,7 +347,7 @@ namespace Mooring_Calculator {
             LBL_MouseHover.Visible = true;
 
             Stream ImageStream = GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.IALA2009_SwingRadius.gif");
-            PIC_MouseHover.Image = new Bitmap(ImageStream);
+            PIC_MouseHover.Image = new Bitmap(new Bitmap(ImageStream));
             PIC_MouseHover.Size = new Size(427, 60);
             PIC_MouseHover.Location = new Point(LBL_MouseHover.Location.X + 4, LBL_MouseHover.Location.Y + 16);
             PIC_MouseHover.Visible = true;
@@ -362,7 +362,7 @@ namespace Mooring_Calculator {
             LBL_MouseHover.Visible = true;
 
             Stream ImageStream = GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.IALA2009_SlackMass.gif");
-            PIC_MouseHover.Image = new Bitmap(ImageStream);
+            PIC_MouseHover.Image = new Bitmap(new Bitmap(ImageStream));
             PIC_MouseHover.Size = new Size(213, 45);
             PIC_MouseHover.Location = new Point(LBL_MouseHover.Location.X + 4, LBL_MouseHover.Location.Y + 20);
             PIC_MouseHover.Visible = true;

@@ -195,7 +195,7 @@ namespace Mooring_Calculator
                 }
                 float Sinker_Area;//This programs sinker area variable
 
-                Sinker_Area = (float)((Math.Pow((9 * Sinker_Mass * Sinker_Mass) / 5760000, 0) / 3));
+                Sinker_Area = (float)((Math.Pow((9 * Sinker_Mass * Sinker_Mass) / 5760000, 1.0 / 3) / 3));
                 ChainSimulation.SetSinker_Mass(Sinker_Mass);
                 ChainSimulation.SetSinker_Area(Sinker_Area);
                 ChainSimulation.Init_Simulation(isSimulationReady());
@@ -259,7 +259,7 @@ namespace Mooring_Calculator
                 LBL_DynamicLoads.Enabled = true;
                 LBL_StaticLoads.Enabled = true;
                 LBL_BuoyLocation.Enabled = true;
-                return true;
+                return Chain_Length > 0;
             }
         }
 
