@@ -127,7 +127,7 @@ namespace Mooring_Calculator
             this.GRP_Cydero2009.Visible = false;
 
 
-            this.CHK_Cydero2009.Location = new System.Drawing.Point(500, BUOY_AQUA600);
+            this.CHK_Cydero2009.Location = new System.Drawing.Point(500, 105);
             this.CHK_Cydero2009.Size = new System.Drawing.Size(190, 20);
             this.CHK_Cydero2009.Name = "CHK_Cydero2009";
             this.CHK_Cydero2009.Text = "Cydero Calculations, August 2009";
@@ -254,7 +254,7 @@ namespace Mooring_Calculator
             this.GRP_Invoice.Controls.Add(this.LBL_InvoiceCost);
             this.GRP_Invoice.Visible = false;
 
-            CHK_Invoice.Location = new System.Drawing.Point(500, BUOY_SLB750 + 25);
+            CHK_Invoice.Location = new System.Drawing.Point(500, 125);
             CHK_Invoice.Size = new System.Drawing.Size(120, 20);
             CHK_Invoice.Text = "Mooring Parts List";
             CHK_Invoice.TabStop = false;
@@ -271,7 +271,7 @@ namespace Mooring_Calculator
             LBL_InvoiceDesc.Text = "Description";
 
             LBL_InvoiceSize.Location = new System.Drawing.Point(340,20);
-            LBL_InvoiceSize.Size = new System.Drawing.Size(BUOY_SLB750,160);
+            LBL_InvoiceSize.Size = new System.Drawing.Size(100,160);
             LBL_InvoiceSize.Text = "Size";
 
             LBL_InvoiceCount.Location = new System.Drawing.Point(450,20);
@@ -293,8 +293,8 @@ namespace Mooring_Calculator
         private void Init_Simulation()
         {
             PIC_Buoy = new System.Windows.Forms.PictureBox();
-            PIC_Buoy.Location = new Point(BUOY_SLB750,BUOY_SLB750);
-            PIC_Buoy.Size = new System.Drawing.Size(51,BUOY_AQUA800_SpherePlus);
+            PIC_Buoy.Location = new Point(100,100);
+            PIC_Buoy.Size = new System.Drawing.Size(51,101);
             this.Controls.Add(PIC_Buoy);
         }
         #region Windows Form Designer generated code

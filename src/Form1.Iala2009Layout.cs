@@ -96,7 +96,7 @@ namespace Mooring_Calculator
             LBL_IALA2009_WindForce.Size = new System.Drawing.Size(220, 15);
             LBL_IALA2009_WindForce.MouseHover += new System.EventHandler(this.LBL_IALA2009_WindForce_MouseHover);
 
-            LBL_IALA2009_TideForce.Location = new System.Drawing.Point(220, BUOY_Mooring);
+            LBL_IALA2009_TideForce.Location = new System.Drawing.Point(220, 106);
             LBL_IALA2009_TideForce.Size = new System.Drawing.Size(220, 15);
             LBL_IALA2009_TideForce.MouseHover += new System.EventHandler(this.LBL_IALA2009_TideForce_MouseHover);
  

@@ -24,13 +24,13 @@ namespace Mooring_Calculator
 					Buoy_WetArea = 2.1f; // m2
 					Buoy_CofG = Buoy_MaxDraft - 0.69f; // Height of Center of Gravity, meters from top of buoy
 					ChainSimulation.SetBuoy_Mass(Buoy_Mass); //Buoyancy
-					ChainSimulation.SetBuoy_Radius(IALA_SAFETYFACTOR);   //Buoyancy
+					ChainSimulation.SetBuoy_Radius(1.5f);   //Buoyancy
 					ChainSimulation.SetBuoy_Buoyancy(1.6f, 3.4f, Buoy_CalcBuoyancy + Buoy_Mass); //Buoyancy
-					ChainSimulation.SetBuoy_WindArea(Form1.DENSITY_AIR, 5.0f, 9.2f); //WindForce
+					ChainSimulation.SetBuoy_WindArea(1.2f, 5.0f, 9.2f); //WindForce
 					ChainSimulation.SetBuoy_WaterArea(1.0f, 5.3f, 9.2f); //WaterForce
 					s = this.GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.Trident_100px.gif");
 					PIC_Buoy.Image = new System.Drawing.Bitmap(new System.Drawing.Bitmap(s));
-					PIC_Buoy.Size = new System.Drawing.Size(51, BUOY_SLB750);
+					PIC_Buoy.Size = new System.Drawing.Size(51, 100);
 					PIC_Buoy.Visible = true;
 					s.Close();
 					break;
@@ -44,13 +44,13 @@ namespace Mooring_Calculator
 					Buoy_WetArea = 2.1f; // m2
 					Buoy_CofG = Buoy_MaxDraft - 0.69f; // Height of Center of Gravity, meters from top of buoy
 					ChainSimulation.SetBuoy_Mass(Buoy_Mass); //Buoyancy
-					ChainSimulation.SetBuoy_Radius(IALA_SAFETYFACTOR);   //Buoyancy
+					ChainSimulation.SetBuoy_Radius(1.5f);   //Buoyancy
 					ChainSimulation.SetBuoy_Buoyancy(1.6f, 3.4f, Buoy_CalcBuoyancy + Buoy_Mass); //Buoyancy
-					ChainSimulation.SetBuoy_WindArea(Form1.DENSITY_AIR, 5.0f, 7.8f); //WindForce
+					ChainSimulation.SetBuoy_WindArea(1.2f, 5.0f, 7.8f); //WindForce
 					ChainSimulation.SetBuoy_WaterArea(1.0f, 5.3f, 7.8f); //WaterForce
 					s = this.GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.Trident_100pix.gif");
 					PIC_Buoy.Image = new System.Drawing.Bitmap(new System.Drawing.Bitmap(s));
-					PIC_Buoy.Size = new System.Drawing.Size(51, BUOY_SLB750);
+					PIC_Buoy.Size = new System.Drawing.Size(51, 100);
 					PIC_Buoy.Visible = true;
 					s.Close();
 					break;
@@ -65,12 +65,12 @@ namespace Mooring_Calculator
 					Buoy_CofG = 0.767f; // Height of Center of Gravity, meters from top of buoy
 					ChainSimulation.SetBuoy_Mass(Buoy_Mass); //Buoyancy
 					ChainSimulation.SetBuoy_Radius(1.1f);   //Buoyancy
-					ChainSimulation.SetBuoy_Buoyancy(0.5f, IALA_SAFETYFACTOR, Buoy_CalcBuoyancy + Buoy_Mass); //Buoyancy
+					ChainSimulation.SetBuoy_Buoyancy(0.5f, 1.5f, Buoy_CalcBuoyancy + Buoy_Mass); //Buoyancy
 					ChainSimulation.SetBuoy_WindArea(0.2f, 2.7f, 4.2f); //WindForce
 					ChainSimulation.SetBuoy_WaterArea(0.2f, 2.6f, 4.2f); //WaterForce
 					s = this.GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.Nautilus_100pix.gif");
 					PIC_Buoy.Image = new System.Drawing.Bitmap(new System.Drawing.Bitmap(s));
-					PIC_Buoy.Size = new System.Drawing.Size(49, BUOY_SLB750);
+					PIC_Buoy.Size = new System.Drawing.Size(49, 100);
 					PIC_Buoy.Visible = true;
 					s.Close();
 					break;
@@ -90,7 +90,7 @@ namespace Mooring_Calculator
 					ChainSimulation.SetBuoy_WaterArea(0.0f, 2.4f, 2.5f); //WaterForce
 					s = this.GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.Poseidon_100pix.gif");
 					PIC_Buoy.Image = new System.Drawing.Bitmap(new System.Drawing.Bitmap(s));
-					PIC_Buoy.Size = new System.Drawing.Size(48, BUOY_SLB750);
+					PIC_Buoy.Size = new System.Drawing.Size(48, 100);
 					PIC_Buoy.Visible = true;
 					s.Close();
 					break;
@@ -100,7 +100,7 @@ namespace Mooring_Calculator
 					Buoy_DspBuoyancy = 280; // kg
 					Buoy_MaxDraft = 0.605f;
 					Buoy_Mass = 220; // kg
-					Buoy_DryArea = Form1.DENSITY_AIR; // m2
+					Buoy_DryArea = 1.2f; // m2
 					Buoy_WetArea = 0.28f; // m2
 					Buoy_CofG = 0.6f; // Height of Center of Gravity, meters from top of buoy
 					ChainSimulation.SetBuoy_Mass(Buoy_Mass); //Buoyancy
@@ -110,7 +110,7 @@ namespace Mooring_Calculator
 					ChainSimulation.SetBuoy_WaterArea(0.0f, 2.1f, 2.5f); //WaterForce
 					s = this.GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.SLB1500_100pix.gif");
 					PIC_Buoy.Image = new System.Drawing.Bitmap(new System.Drawing.Bitmap(s)); 
-					PIC_Buoy.Size = new System.Drawing.Size(64, BUOY_SLB750);
+					PIC_Buoy.Size = new System.Drawing.Size(64, 100);
 					PIC_Buoy.Visible = true;
 					s.Close();
 					break;
@@ -130,7 +130,7 @@ namespace Mooring_Calculator
 					ChainSimulation.SetBuoy_WaterArea(0.4f, 1.3f, 1.76f); //WaterForce
 					s = this.GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.SLB1250_100pix.gif");
 					PIC_Buoy.Image = new System.Drawing.Bitmap(new System.Drawing.Bitmap(s));
-					PIC_Buoy.Size = new System.Drawing.Size(54, BUOY_SLB750);
+					PIC_Buoy.Size = new System.Drawing.Size(54, 100);
 					PIC_Buoy.Visible = true;
 					s.Close();
 					break;
@@ -147,10 +147,10 @@ namespace Mooring_Calculator
 					ChainSimulation.SetBuoy_Radius(0.35f);   //Buoyancy
 					ChainSimulation.SetBuoy_Buoyancy(0.0f, 0.4f, Buoy_CalcBuoyancy + Buoy_Mass); //Buoyancy
 					ChainSimulation.SetBuoy_WindArea(0.0f, 1.3f, 0.45f); //WindForce
-					ChainSimulation.SetBuoy_WaterArea(0.0f, Form1.DENSITY_AIR, 0.45f); //WaterForce
+					ChainSimulation.SetBuoy_WaterArea(0.0f, 1.2f, 0.45f); //WaterForce
 					s = this.GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.SLB700_100pix.gif");
 					PIC_Buoy.Image = new System.Drawing.Bitmap(new System.Drawing.Bitmap(s));
-					PIC_Buoy.Size = new System.Drawing.Size(46, BUOY_SLB750);
+					PIC_Buoy.Size = new System.Drawing.Size(46, 100);
 					PIC_Buoy.Visible = true;
 					s.Close();
 					break;
@@ -170,7 +170,7 @@ namespace Mooring_Calculator
 					ChainSimulation.SetBuoy_WaterArea(0.0f, 1.0f, 0.34f); //WaterForce
 					s = this.GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.SLB610_100pix.gif");
 					PIC_Buoy.Image = new System.Drawing.Bitmap(new System.Drawing.Bitmap(s));
-					PIC_Buoy.Size = new System.Drawing.Size(49, BUOY_SLB750);
+					PIC_Buoy.Size = new System.Drawing.Size(49, 100);
 					PIC_Buoy.Visible = true;
 					s.Close();
 					break;
@@ -190,7 +190,7 @@ namespace Mooring_Calculator
 					ChainSimulation.SetBuoy_WaterArea(0.0f, 0.9f, 0.3f); //WaterForce
 					s = this.GetType().Assembly.GetManifestResourceStream("MooringCalculator.Resources.SLB600_100pix.gif");
 					PIC_Buoy.Image = new System.Drawing.Bitmap(new System.Drawing.Bitmap(s));
-					PIC_Buoy.Size = new System.Drawing.Size(50, BUOY_SLB750);
+					PIC_Buoy.Size = new System.Drawing.Size(50, 100);
 					PIC_Buoy.Visible = true;
 					s.Close();
 					break;
