@@ -450,12 +450,12 @@ namespace Mooring_Calculator
 		    LBL_IALA1998_Explanation.Text = "IALA Recomendation E-107 May 1998 is available as a seperate reference. These calculations are based" +
 		    	" on extensive formulas to provide ideal mooring parameters to maintain the buoy in the most upright position given wind and " +
 		    	"current conditions. Hence the length of mooring chain may be substantially longer than typical industry use.";
-		    LBL_IALA1998_Explanation.Text += String.Format("\n(Cd air = {0:0.0}, Cd water = {1:0.0}, g = {2}, ρ air = {3}, ρ water = {4},", 1.0f, 0.8f, g, DENSITY_AIR, DENSITY_WATER_SALT);
-		    LBL_IALA1998_Explanation.Text += String.Format("\nρ concrete = {0}, ρ steel = {1}, Kwear = {2}, Bm = {3}, Br = {4})", DENSITY_CONCRETE, DENSITY_STEEL, 5.0f, Buoy_Mass, Buoy_DspBuoyancy);
+		    LBL_IALA1998_Explanation.Text += String.Format("\n(Cd air = {0:0.0}, Cd water = {1:0.0}, g = {2}, ρ air = {3}, ρ water = {4},", Buoy_Aerodynamic, Buoy_Hydrodynamic, g, DENSITY_AIR, DENSITY_WATER_SALT);
+		    LBL_IALA1998_Explanation.Text += String.Format("\nρ concrete = {0}, ρ steel = {1}, Kwear = {2}, Bm = {3}, Br = {4})", DENSITY_CONCRETE, DENSITY_STEEL, IALA_WEARFACTOR, Buoy_Mass, Buoy_DspBuoyancy);
 		    bool allSelected;
 		    
 		    allSelected = true;
-		    F2 = 0.5f * 1.2f * KTStoMPS(Wind_Speed) * KTStoMPS(Wind_Speed) * Buoy_DryArea * 1.0f;
+		    F2 = 0.5f * DENSITY_AIR * KTStoMPS(Wind_Speed) * KTStoMPS(Wind_Speed) * Buoy_DryArea * Buoy_Aerodynamic;
 		    LBL_IALA1998_WindForce.Text = String.Format("Wind Force = {0:0.0} N", F2);
     		if (Wind_Speed == -1 || CMB_Buoy.SelectedIndex == -1)
 			{
@@ -470,7 +470,7 @@ namespace Mooring_Calculator
 		    bool windtideSelected;
 		    
 		    windtideSelected = true;
-            Tu = 513.5f * KTStoMPS(Water_Speed) * KTStoMPS(Water_Speed) * Buoy_WetArea * 0.8f;
+            Tu = 513.5f * KTStoMPS(Water_Speed) * KTStoMPS(Water_Speed) * Buoy_WetArea * Buoy_Hydrodynamic;
             LBL_IALA1998_TideForce.Text = String.Format("Tide Force = {0:0.0} N", Tu);
     		if (Water_Speed == -1 || CMB_Buoy.SelectedIndex == -1)
 			{
@@ -484,7 +484,7 @@ namespace Mooring_Calculator
 			
 			ProofLoad = F2 + Tu;
 			AngleTension = (float)Math.Acos(ProofLoad / (ProofLoad + Bupthrust * Water_DepthMax));
-			LBL_IALA1998_TensionAngle.Text = String.Format("Tension Angle = {0:0.000} °", 90-180*AngleTension/3.1415927f);
+			LBL_IALA1998_TensionAngle.Text = String.Format("Tension Angle = {0:0.000} °", 90-180*AngleTension/(float)Math.PI);
 			if (allSelected == false || windtideSelected == false || CMB_Chain.SelectedIndex == -1 || Water_DepthMax == -1)
 			{
 				LBL_IALA1998_TensionAngle.ForeColor = System.Drawing.Color.Gray;
@@ -515,7 +515,7 @@ namespace Mooring_Calculator
 			}
 			
 			
-			ProofLoad = 5 * (ProofLoad + Bupthrust * Water_DepthMax);
+			ProofLoad = IALA_WEARFACTOR * (ProofLoad + Bupthrust * Water_DepthMax);
 			LBL_IALA1998_ProofLoad.Text = String.Format("Minimum Proof Load = {0:0.0} N, ({1:0.000} Tonnes)", ProofLoad, ProofLoad / 9806.65f);
 			if (allSelected == false || windtideSelected == false || CMB_Chain.SelectedIndex == -1 || Water_DepthMax == -1)
 			{

@@ -27,13 +27,13 @@ namespace Mooring_Calculator
             float p1 = 3f * (float)System.Math.Pow(Sinker_Mass / 21600f, 0.6666666666666666);
 
             LBL_Cydero2009_Explanation.Text = "Cydero mooring calculations for the Cydero range of polyethylene buoys are based on typical industry use by our own users and are to be used as a guideline only. Each mooring may be subject to differing local conditions.";
-            LBL_Cydero2009_Explanation.Text += string.Format("\n(Cd air = {0}, Cd water = {1}, g = {2}, ρ air = {3}, ρ water = {4}, ρ concrete = {5}, ρ steel = {6}", 1.0f, 0.8f, g, DENSITY_AIR, DENSITY_WATER_SALT, DENSITY_CONCRETE, DENSITY_STEEL);
-            LBL_Cydero2009_Explanation.Text += string.Format("\nKsafety = {0}, Kwear = {1}, phi = {2}, Bm = {3}, Br = {4})", 2.0f, 5.0f, 0.7853982f, Buoy_Mass, Buoy_DspBuoyancy);
+            LBL_Cydero2009_Explanation.Text += string.Format("\n(Cd air = {0}, Cd water = {1}, g = {2}, ρ air = {3}, ρ water = {4}, ρ concrete = {5}, ρ steel = {6}", Buoy_Aerodynamic, Buoy_Hydrodynamic, g, DENSITY_AIR, DENSITY_WATER_SALT, DENSITY_CONCRETE, DENSITY_STEEL);
+            LBL_Cydero2009_Explanation.Text += string.Format("\nKsafety = {0}, Kwear = {1}, phi = {2}, Bm = {3}, Br = {4})", CYDERO_SAFETYFACTOR, CYDERO_WEARFACTOR, CYDERO_FRICTIONANGLE, Buoy_Mass, Buoy_DspBuoyancy);
             #endregion
 
             #region Wind force.
             bool wind_allcorrect = true;
-            float F100 = 0.6f * KTStoMPS(Wind_Speed) * KTStoMPS(Wind_Speed) * Buoy_DryArea * 1.0f;
+            float F100 = 0.6f * KTStoMPS(Wind_Speed) * KTStoMPS(Wind_Speed) * Buoy_DryArea * Buoy_Aerodynamic;
 
             LBL_Cydero2009_HWindForce.Text = string.Format("Wind Force (Buoy) = {0:0.000} N", F100);
             LBL_Cydero2009_LWindForce.Text = string.Format("Wind Force (Buoy) = {0:0.000} N", F100);
@@ -54,7 +54,7 @@ namespace Mooring_Calculator
 
             #region Buoy tide force.
             bool buoyTide_allcorrect = true;
-            float F200 = 513.5f * KTStoMPS(Water_Speed) * KTStoMPS(Water_Speed) * Buoy_WetArea * 0.8f;
+            float F200 = 513.5f * KTStoMPS(Water_Speed) * KTStoMPS(Water_Speed) * Buoy_WetArea * Buoy_Hydrodynamic;
 
             LBL_Cydero2009_HTideForce.Text = string.Format("Tide Force (Buoy) = {0:0.000} N", F200);
             LBL_Cydero2009_LTideForce.Text = string.Format("Tide Force (Buoy) = {0:0.000} N", F200);
@@ -74,7 +74,7 @@ namespace Mooring_Calculator
 
             #region Sinker tide force.
             bool sinkerTF_allcorrect = true;
-            float F300 = 513.5f * KTStoMPS(Water_Speed) * KTStoMPS(Water_Speed) * p1 * 1.0f;
+            float F300 = 513.5f * KTStoMPS(Water_Speed) * KTStoMPS(Water_Speed) * p1 * Sinker_Hydrodynamic;
 
             LBL_Cydero2009_HSinkerForce.Text = string.Format("Tide Force (Sinker) = {0:0.000} N", F300);
             LBL_Cydero2009_LSinkerForce.Text = string.Format("Tide Force (Sinker) = {0:0.000} N", F300);
@@ -152,7 +152,7 @@ namespace Mooring_Calculator
 
                 // (46)
                 bool drag_allcorrect = true;
-                r = 513.5f * KTStoMPS(Water_Speed) * KTStoMPS(Water_Speed) * Chain_Area * t2 * 0.8f;
+                r = 513.5f * KTStoMPS(Water_Speed) * KTStoMPS(Water_Speed) * Chain_Area * t2 * Chain_Hydrodynamic;
 
                 LBL_Cydero2009_HChainForce.Text = string.Format("Tide Force (Chain) = {0:0.000} N", r);
 
@@ -167,8 +167,8 @@ namespace Mooring_Calculator
                 }
 
                 // (47,48)
-                s = 5f * (F100 + F200 + (c * t2));
-                t = 5f * (F100 + F200 + r);
+                s = CYDERO_WEARFACTOR * (F100 + F200 + (c * t2));
+                t = CYDERO_WEARFACTOR * (F100 + F200 + r);
 
                 LBL_Cydero2009_HProofBuoy.Text = string.Format("Proof Load (Buoy) = {0:0.000} N, {1:0.000} kg", s, s / g);
                 LBL_Cydero2009_HProofSinker.Text = string.Format("Proof Load (Sinker) = {0:0.000} N, {1:0.000} kg", t, t / g);
@@ -194,7 +194,7 @@ namespace Mooring_Calculator
                 }
                 else
                 {
-                    u = Chain_Length - t2 + (F100 + F200) / c * (float)System.Math.Log(a + (float)System.Math.Sqrt(a * a - 1), 2.718281828459045);
+                    u = Chain_Length - t2 + (F100 + F200) / c * (float)System.Math.Log(a + (float)System.Math.Sqrt(a * a - 1), Math.E);
                     LBL_Cydero2009_HRadius.Text = string.Format("Watch Circle Radius = {0:0.000} m", u);
 
                     if (condition12_allcorrect == false)
@@ -260,7 +260,7 @@ namespace Mooring_Calculator
                 }
 
                 // (54)
-                aa = 2.8558333f * (F100 + F200 + r + F300) / (g * (float)Math.Tan(0.7853981852531433));
+                aa = 2.8558333f * (F100 + F200 + r + F300) / (g * (float)Math.Tan(CYDERO_FRICTIONANGLE));
                 
                 LBL_Cydero2009_HSinker.Text = string.Format("Minimum Sinker Mass = {0:0.000} kg", aa);
                 
@@ -315,7 +315,7 @@ namespace Mooring_Calculator
                 // (60)
                 // Chain force (N)
                 bool drag_allcorrect = true;
-                r = 513.5f * KTStoMPS(Water_Speed) * KTStoMPS(Water_Speed) * Chain_Area * Chain_Length * 0.8f;
+                r = 513.5f * KTStoMPS(Water_Speed) * KTStoMPS(Water_Speed) * Chain_Area * Chain_Length * Chain_Hydrodynamic;
 
                 LBL_Cydero2009_HChainForce.Text = string.Format("Tide Force (Chain) = {0:0.000} N", r);
 
@@ -330,8 +330,8 @@ namespace Mooring_Calculator
                 }
                 // (61,62)
                 // proof load (N)
-                s = 5.0f * ((float)Math.Sqrt(ac * ac + (F100 + F200) * (F100 + F200)) + c * t2);
-                t = 5.0f * (float)Math.Sqrt(ac * ac + (F100 + F200 + r) * (F100 + F200 + r));
+                s = CYDERO_WEARFACTOR * ((float)Math.Sqrt(ac * ac + (F100 + F200) * (F100 + F200)) + c * t2);
+                t = CYDERO_WEARFACTOR * (float)Math.Sqrt(ac * ac + (F100 + F200 + r) * (F100 + F200 + r));
                 
                 LBL_Cydero2009_HProofBuoy.Text = string.Format("Proof Load (Buoy) = {0:0.000} N, {1:0.000} kg", s, s / 9.81f);
                 LBL_Cydero2009_HProofSinker.Text = string.Format("Proof Load (Sinker) = {0:0.000} N, {1:0.000} kg", t, t / 9.81f);
@@ -355,7 +355,7 @@ namespace Mooring_Calculator
 
                 if (a > 1)
                 {
-                    u = (F100 + F200) / c * (float)Math.Log(a + (float)Math.Sqrt(a * a - 1.0f), 2.718281828459045) - ((F100 + F200) / c * (float)Math.Log(b + (float)Math.Sqrt(b * b + 1.0f), 2.718281828459045));
+                    u = (F100 + F200) / c * (float)Math.Log(a + (float)Math.Sqrt(a * a - 1.0f), Math.E) - ((F100 + F200) / c * (float)Math.Log(b + (float)Math.Sqrt(b * b + 1.0f), Math.E));
                     LBL_Cydero2009_HRadius.Text = string.Format("Watch Circle Radius = {0:0.000} m", u);
 
                     if (tensionForce_allcorrect == false)
@@ -426,8 +426,8 @@ namespace Mooring_Calculator
 
                 // (66,67)
                 // Minimum Sinker Mass (kg)
-                ad = 4800f * (F100 + F200 + r + F300) / (13464.53f * (float)Math.Tan(0.7853981852531433)) + ac / g;
-                ae = 15600f * (F100 + F200 + r + F300) / (66420.445f * (float)Math.Tan(0.7853981852531433)) + ac / g;
+                ad = 4800f * (F100 + F200 + r + F300) / (13464.53f * (float)Math.Tan(CYDERO_FRICTIONANGLE)) + ac / g;
+                ae = 15600f * (F100 + F200 + r + F300) / (66420.445f * (float)Math.Tan(CYDERO_FRICTIONANGLE)) + ac / g;
 
                 LBL_Cydero2009_HSinker.Text = string.Format("Min Sinker Mass = {0:0.0} kg, {1:0.0} kg", ad, ae);
 
@@ -485,7 +485,7 @@ namespace Mooring_Calculator
 
                 // (46)
                 bool drag_allcorrect = true;
-                r = 513.5f * KTStoMPS(Water_Speed) * KTStoMPS(Water_Speed) * Chain_Area * t1 * 0.8f;
+                r = 513.5f * KTStoMPS(Water_Speed) * KTStoMPS(Water_Speed) * Chain_Area * t1 * Chain_Hydrodynamic;
 
                 LBL_Cydero2009_LChainForce.Text = string.Format("Tide Force (Chain) = {0:0.000} N", r);
 
@@ -500,8 +500,8 @@ namespace Mooring_Calculator
                 }
 
                 // (47,48)
-                s = 5.0f * (F100 + F200 + (c * t1));
-                t = 5.0f * (F100 + F200 + r);
+                s = CYDERO_WEARFACTOR * (F100 + F200 + (c * t1));
+                t = CYDERO_WEARFACTOR * (F100 + F200 + r);
 
                 LBL_Cydero2009_LProofBuoy.Text = string.Format("Proof Load (Buoy) = {0:0.000} N, {1:0.000} kg", s, s / g);
 
@@ -528,7 +528,7 @@ namespace Mooring_Calculator
                 }
                 else
                 {
-                    u = Chain_Length - t1 + (F100 + F200) / c * (float)System.Math.Log(a + (float)System.Math.Sqrt(a * a - 1), 2.718281828459045);
+                    u = Chain_Length - t1 + (F100 + F200) / c * (float)System.Math.Log(a + (float)System.Math.Sqrt(a * a - 1), Math.E);
                     LBL_Cydero2009_LRadius.Text = string.Format("Watch Circle Radius = {0:0.000} m", u);
 
                     if (condition12_allcorrect == false)
@@ -593,7 +593,7 @@ namespace Mooring_Calculator
                 }
                 
                 // (54)
-                aa = 2.8558333f * (F100 + F200 + r + F300) / (g * (float)Math.Tan(0.7853981852531433));
+                aa = 2.8558333f * (F100 + F200 + r + F300) / (g * (float)Math.Tan(CYDERO_FRICTIONANGLE));
                 
                 LBL_Cydero2009_LSinker.Text = string.Format("Minimum Sinker Mass = {0:0.000} kg", aa);
                 
@@ -645,7 +645,7 @@ namespace Mooring_Calculator
                 }
                 bool drag_allcorrect = true;
 
-                r = 513.5f * KTStoMPS(Water_Speed) * KTStoMPS(Water_Speed) * Chain_Area * Chain_Length * 0.8f;
+                r = 513.5f * KTStoMPS(Water_Speed) * KTStoMPS(Water_Speed) * Chain_Area * Chain_Length * Chain_Hydrodynamic;
 
                 LBL_Cydero2009_LChainForce.Text = string.Format("Tide Force (Chain) = {0:0.000} N", r);
 
@@ -661,8 +661,8 @@ namespace Mooring_Calculator
                 
                 // (61,62)
                 // proof load (N)
-                s = 5.0f * ((float)Math.Sqrt(ac * ac + (F100 + F200) * (F100 + F200)) + c * t1);
-                t = 5.0f * (float)Math.Sqrt(ac * ac + (F100 + F200 + r) * (F100 + F200 + r));
+                s = CYDERO_WEARFACTOR * ((float)Math.Sqrt(ac * ac + (F100 + F200) * (F100 + F200)) + c * t1);
+                t = CYDERO_WEARFACTOR * (float)Math.Sqrt(ac * ac + (F100 + F200 + r) * (F100 + F200 + r));
                 
                 LBL_Cydero2009_LProofBuoy.Text = string.Format("Proof Load (Buoy) = {0:0.000} N, {1:0.000} kg", s, s / 9.81f);
                 LBL_Cydero2009_LProofSinker.Text = string.Format("Proof Load (Sinker) = {0:0.000} N, {1:0.000} kg", t, t / 9.81f);
@@ -686,7 +686,7 @@ namespace Mooring_Calculator
                 // Checking prevents unnessesary calculations as well as overflow prevention.
                 if (a > 1)
                 {
-                    u = (F100 + F200) / c * (float)Math.Log(a + (float)Math.Sqrt(a * a - 1.0f), 2.718281828459045) - ((F100 + F200) / c * (float)Math.Log(b + (float)Math.Sqrt(b * b + 1.0f), 2.718281828459045));
+                    u = (F100 + F200) / c * (float)Math.Log(a + (float)Math.Sqrt(a * a - 1.0f), Math.E) - ((F100 + F200) / c * (float)Math.Log(b + (float)Math.Sqrt(b * b + 1.0f), Math.E));
                     LBL_Cydero2009_LRadius.Text = string.Format("Watch Circle Radius = {0:0.000} m", u);
 
                     if (tension_allcorrect == false)
@@ -757,8 +757,8 @@ namespace Mooring_Calculator
                 
                 // (66,67)
                 // Minimum Sinker Mass (kg)
-                ad = 4800f * (F100 + F200 + r + F300) / (13464.53f * (float)Math.Tan(0.7853981852531433)) + ac / g;
-                ae = 15600f * (F100 + F200 + r + F300) / (66420.445f * (float)Math.Tan(0.7853981852531433)) + ac / g;
+                ad = 4800f * (F100 + F200 + r + F300) / (13464.53f * (float)Math.Tan(CYDERO_FRICTIONANGLE)) + ac / g;
+                ae = 15600f * (F100 + F200 + r + F300) / (66420.445f * (float)Math.Tan(CYDERO_FRICTIONANGLE)) + ac / g;
                 LBL_Cydero2009_LSinker.Text = string.Format("Min Sinker Mass = {0:0.0} kg, {1:0.0} kg", ad, ae);
 
                 if (tension_allcorrect == false || sinkerTF_allcorrect == false)

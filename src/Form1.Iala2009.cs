@@ -10,32 +10,12 @@ namespace Mooring_Calculator
         {
             float chainWeight = g * Chain_Mass * 0.86833334f;
             float chainMassWet = Chain_Mass * 0.86833334f;
-            object[] args = new object[7];
             LBL_IALA2009_Explanation.Text = "IALA Recomendation E-107 May 2009 is available as a seperate reference. These calculations are based on extensive formulas to provide ideal mooring parameters to maintain the buoy in the most upright position given wind and current conditions. Hence the length of mooring chain may be substantially longer than typical industry use.";
-            Label lBL_IALA2009_Explanation = LBL_IALA2009_Explanation;
-            string text = lBL_IALA2009_Explanation.Text;
-            string format = "\n(Cd air = {0}, Cd water = {1}, g = {2}, ρ air = {3}, ρ water = {4}, ρ concrete = {5}, ρ steel = {6}";
-            args[0] = 1f;
-            args[1] = 0.8f;
-            args[2] = g;
-            args[3] = DENSITY_AIR;
-            args[4] = DENSITY_WATER_SALT;
-            args[5] = DENSITY_CONCRETE;
-            args[6] = DENSITY_STEEL;
-            lBL_IALA2009_Explanation.Text = text + string.Format(format, args);
-            lBL_IALA2009_Explanation = LBL_IALA2009_Explanation;
-            text = lBL_IALA2009_Explanation.Text;
-            format = "\nKsafety = {0}, Kwear = {1}, phi = {2}, Bm = {3}, Br = {4})";
-            args = new object[5];
-            args[0] = IALA_SAFETYFACTOR;
-            args[1] = 5f;
-            args[2] = 0.7853982f;
-            args[3] = Buoy_Mass;
-            args[4] = Buoy_DspBuoyancy;
-            lBL_IALA2009_Explanation.Text = text + string.Format(format, args);
+            LBL_IALA2009_Explanation.Text += string.Format("\n(Cd air = {0}, Cd water = {1}, g = {2}, ρ air = {3}, ρ water = {4}, ρ concrete = {5}, ρ steel = {6}", Buoy_Aerodynamic, Buoy_Hydrodynamic, g, DENSITY_AIR, DENSITY_WATER_SALT, DENSITY_CONCRETE, DENSITY_STEEL);
+            LBL_IALA2009_Explanation.Text += string.Format("\nKsafety = {0}, Kwear = {1}, phi = {2}, Bm = {3}, Br = {4})", IALA_SAFETYFACTOR, IALA_WEARFACTOR, IALA_FRICTIONANGLE, Buoy_Mass, Buoy_DspBuoyancy);
 
             bool windValid;
-            float windForce = 0.6f * KTStoMPS(Wind_Speed) * KTStoMPS(Wind_Speed) * Buoy_DryArea * 1f;
+            float windForce = 0.6f * KTStoMPS(Wind_Speed) * KTStoMPS(Wind_Speed) * Buoy_DryArea * Buoy_Aerodynamic;
             LBL_IALA2009_WindForce.Text = string.Format("Wind Force = {0:0.0} N", windForce);
             if (Wind_Speed == -1f || CMB_Buoy.SelectedIndex == -1)
             {
@@ -49,7 +29,7 @@ namespace Mooring_Calculator
             }
 
             bool tideValid;
-            float tideForce = 513.5f * KTStoMPS(Water_Speed) * KTStoMPS(Water_Speed) * Buoy_WetArea * 0.8f;
+            float tideForce = 513.5f * KTStoMPS(Water_Speed) * KTStoMPS(Water_Speed) * Buoy_WetArea * Buoy_Hydrodynamic;
             LBL_IALA2009_TideForce.Text = string.Format("Tide Force = {0:0.0} N", tideForce);
             if (Water_Speed == -1f || CMB_Buoy.SelectedIndex == -1)
             {
@@ -83,8 +63,8 @@ namespace Mooring_Calculator
             }
 
             bool lengthValid;
-            float maxTransLength = (float)Math.Sqrt((double)(Water_DepthMax * (Water_DepthMax + 2f * horizontalLoad / chainWeight)));
-            float minTransLength = (float)Math.Sqrt((double)(Water_DepthMin * (Water_DepthMin + 2f * horizontalLoad / chainWeight)));
+            float maxTransLength = (float)Math.Sqrt(Water_DepthMax * (Water_DepthMax + 2f * horizontalLoad / chainWeight));
+            float minTransLength = (float)Math.Sqrt(Water_DepthMin * (Water_DepthMin + 2f * horizontalLoad / chainWeight));
             float groundLength = Chain_Length - maxTransLength;
             LBL_IALA2009_TransLength.Text = string.Format("Transitional Length = {0:0.000} m, {1:0.000} m", minTransLength, maxTransLength);
             if (!loadValid || CMB_Chain.SelectedIndex == -1 || Chain_Length == -1f || Water_DepthMax == -1f || Water_DepthMin == -1f)
@@ -125,12 +105,12 @@ namespace Mooring_Calculator
             if (Chain_Length <= Water_DepthMax)
             {
                 tautValid = false;
-                LBL_IALA2009_TautVertical.Text = string.Format("Vertical Load = Math Error\nUnable to perform the square root of a negative number\n *\"Chain Length\" must be greater than the \"Maximum Water Depth\"");
+                LBL_IALA2009_TautVertical.Text = "Vertical Load = Math Error\nUnable to perform the square root of a negative number\n *\"Chain Length\" must be greater than the \"Maximum Water Depth\"";
                 LBL_IALA2009_TautVertical.ForeColor = Color.Red;
             }
             else
             {
-                verticalLoad = chainWeight * Water_DepthMax * (float)Math.Sqrt((double)(4f * horizontalLoad * horizontalLoad + chainWeight * chainWeight * (Chain_Length * Chain_Length - Water_DepthMax * Water_DepthMax))) / (2f * (float)Math.Sqrt((double)(chainWeight * chainWeight * (Chain_Length * Chain_Length - Water_DepthMax * Water_DepthMax)))) - chainWeight * Chain_Length / 2f;
+                verticalLoad = chainWeight * Water_DepthMax * (float)Math.Sqrt(4f * horizontalLoad * horizontalLoad + chainWeight * chainWeight * (Chain_Length * Chain_Length - Water_DepthMax * Water_DepthMax)) / (2f * (float)Math.Sqrt(chainWeight * chainWeight * (Chain_Length * Chain_Length - Water_DepthMax * Water_DepthMax))) - chainWeight * Chain_Length / 2f;
                 LBL_IALA2009_TautVertical.Text = string.Format("Vertical Load = {0:0.0} N", verticalLoad);
                 if (!loadValid || !lengthValid)
                 {
@@ -143,7 +123,7 @@ namespace Mooring_Calculator
                 }
             }
 
-            float proofLoad = 5f * (chainWeight * Water_DepthMax + horizontalLoad);
+            float proofLoad = IALA_WEARFACTOR * (chainWeight * Water_DepthMax + horizontalLoad);
             LBL_IALA2009_TransProofLoad.Text = string.Format("Minimum Proof Load = {0:0.0} N\n{1:0.00} Tonne", proofLoad, proofLoad / 9806.65f);
             LBL_IALA2009_SlackProofLoad.Text = string.Format("Minimum Proof Load = {0:0.0} N\n{1:0.00} Tonne", proofLoad, proofLoad / 9806.65f);
             if (!loadValid || CMB_Chain.SelectedIndex == -1 || Water_DepthMax == -1f)
@@ -157,7 +137,7 @@ namespace Mooring_Calculator
                 LBL_IALA2009_SlackProofLoad.ForeColor = Color.Black;
             }
 
-            float tautProofLoad = 5f * (chainWeight * Water_DepthMax + (float)Math.Sqrt((double)(horizontalLoad * horizontalLoad + verticalLoad * verticalLoad)));
+            float tautProofLoad = IALA_WEARFACTOR * (chainWeight * Water_DepthMax + (float)Math.Sqrt(horizontalLoad * horizontalLoad + verticalLoad * verticalLoad));
             LBL_IALA2009_TautProofLoad.Text = string.Format("Minimum Proof Load = {0:0.000} N\n{1:0.00} Tonne", tautProofLoad, tautProofLoad / 9806.65f);
             if (!tautValid)
             {
@@ -197,7 +177,7 @@ namespace Mooring_Calculator
             float coshArg = Water_DepthMin * chainWeight / horizontalLoad + 1f;
             if (coshArg > 1f)
             {
-                swingRadius += horizontalLoad / chainWeight * (float)Math.Log((double)(coshArg + (float)Math.Sqrt((double)(coshArg * coshArg - 1f))), Math.E);
+                swingRadius += horizontalLoad / chainWeight * (float)Math.Log(coshArg + (float)Math.Sqrt(coshArg * coshArg - 1f), Math.E);
                 LBL_IALA2009_TransRadius.Text = string.Format("Swing Radius = {0:0.000} m", swingRadius);
                 LBL_IALA2009_SlackRadius.Text = string.Format("Swing Radius = {0:0.000} m", swingRadius);
                 if (!loadValid || Water_DepthMin == -1f || Chain_Length == -1f || CMB_Chain.SelectedIndex == -1)
@@ -213,17 +193,17 @@ namespace Mooring_Calculator
             }
             else
             {
-                LBL_IALA2009_TransRadius.Text = string.Format("Swing Radius = Math Error, arcCosh( x )");
-                LBL_IALA2009_SlackRadius.Text = string.Format("Swing Radius = Math Error, arcCosh( x )");
+                LBL_IALA2009_TransRadius.Text = "Swing Radius = Math Error, arcCosh( x )";
+                LBL_IALA2009_SlackRadius.Text = "Swing Radius = Math Error, arcCosh( x )";
                 LBL_IALA2009_TransRadius.ForeColor = Color.Red;
                 LBL_IALA2009_SlackRadius.ForeColor = Color.Red;
             }
 
-            coshArg = chainWeight * Water_DepthMin / horizontalLoad + (float)Math.Sqrt((double)(horizontalLoad * horizontalLoad + verticalLoad * verticalLoad)) / horizontalLoad;
+            coshArg = chainWeight * Water_DepthMin / horizontalLoad + (float)Math.Sqrt(horizontalLoad * horizontalLoad + verticalLoad * verticalLoad) / horizontalLoad;
             float sinhArg = verticalLoad / horizontalLoad;
             if (coshArg > 1f)
             {
-                float tautSwingRadius = horizontalLoad / chainWeight * (float)Math.Log((double)(coshArg + (float)Math.Sqrt((double)(coshArg * coshArg - 1f))), Math.E) - horizontalLoad / chainWeight * (float)Math.Log((double)(sinhArg + (float)Math.Sqrt((double)(sinhArg * sinhArg + 1f))), Math.E);
+                float tautSwingRadius = horizontalLoad / chainWeight * (float)Math.Log(coshArg + (float)Math.Sqrt(coshArg * coshArg - 1f), Math.E) - horizontalLoad / chainWeight * (float)Math.Log(sinhArg + (float)Math.Sqrt(sinhArg * sinhArg + 1f), Math.E);
                 LBL_IALA2009_TautRadius.Text = string.Format("Swing Radius = {0:0.000} m", tautSwingRadius);
                 if (!tautValid)
                 {
@@ -240,8 +220,8 @@ namespace Mooring_Calculator
                 LBL_IALA2009_TautRadius.ForeColor = Color.Red;
             }
 
-            float concreteMass = IALA_SAFETYFACTOR * horizontalLoad * DENSITY_CONCRETE / (13464.53f * (float)Math.Tan(0.78539818525314331));
-            float steelMass = IALA_SAFETYFACTOR * horizontalLoad * DENSITY_STEEL / (66420.445f * (float)Math.Tan(0.78539818525314331));
+            float concreteMass = IALA_SAFETYFACTOR * horizontalLoad * DENSITY_CONCRETE / (13464.53f * (float)Math.Tan(IALA_FRICTIONANGLE));
+            float steelMass = IALA_SAFETYFACTOR * horizontalLoad * DENSITY_STEEL / (66420.445f * (float)Math.Tan(IALA_FRICTIONANGLE));
             LBL_IALA2009_TransMass.Text = string.Format("Min Sinker Mass = {0:0.0} kg, {1:0.0} kg", concreteMass, steelMass);
             if (!loadValid || Water_DepthMax == -1f)
             {
@@ -261,7 +241,7 @@ namespace Mooring_Calculator
             }
             else
             {
-                float groundChainHold = chainMassWet * groundLength * (float)Math.Tan(0.78539818525314331) / IALA_SAFETYFACTOR;
+                float groundChainHold = chainMassWet * groundLength * (float)Math.Tan(IALA_FRICTIONANGLE) / IALA_SAFETYFACTOR;
                 slackConcreteMass = concreteMass - groundChainHold;
                 slackSteelMass = steelMass - groundChainHold;
                 LBL_IALA2009_SlackMass.Text = string.Format("Min Sinker Mass = {0:0.0} kg, {1:0.0} kg", slackConcreteMass, slackSteelMass);
@@ -275,8 +255,8 @@ namespace Mooring_Calculator
                 }
             }
 
-            float tautConcreteMass = IALA_SAFETYFACTOR * horizontalLoad * DENSITY_CONCRETE / (13464.53f * (float)Math.Tan(0.78539818525314331)) + verticalLoad / g;
-            float tautSteelMass = IALA_SAFETYFACTOR * horizontalLoad * DENSITY_STEEL / (66420.445f * (float)Math.Tan(0.78539818525314331)) + verticalLoad / g;
+            float tautConcreteMass = IALA_SAFETYFACTOR * horizontalLoad * DENSITY_CONCRETE / (13464.53f * (float)Math.Tan(IALA_FRICTIONANGLE)) + verticalLoad / g;
+            float tautSteelMass = IALA_SAFETYFACTOR * horizontalLoad * DENSITY_STEEL / (66420.445f * (float)Math.Tan(IALA_FRICTIONANGLE)) + verticalLoad / g;
             LBL_IALA2009_TautMass.Text = string.Format("Min Sinker Mass = {0:0.0} kg, {1:0.0} kg", tautConcreteMass, tautSteelMass);
             if (!tautValid)
             {
