@@ -11,7 +11,7 @@ namespace Mooring_Calculator
         private const float TIME_STEP = (float)0.02;
         public const float DENSITY_AIR = (float)1.2;
         public const float DENSITY_WATER = (float)1027.0;
-        public const float DENSITY_CONTRETE = (float)2400.0;
+        public const float DENSITY_CONCRETE = (float)2400.0;
         public const float DENSITY_STEEL = (float)7800.0;
         private const float AERODYNAMIC_Buoy = (float)1.0;
         private const float AERODYNAMIC_Chain = (float)0.8;
@@ -287,39 +287,36 @@ namespace Mooring_Calculator
 
         public string GetLinkLength()
         {
-            string Route = "Link Length (m):";
+            string Result = "Link Length (m):";
             for (int i = 0; i < Links; i++)
             {
                 float Diff_X = Position_X[i] - Position_X[i + 1];
                 float Diff_Y = Position_Y[i] - Position_Y[i + 1];
-                float Diff_R = (float)Math.Sqrt((double)(Diff_X * Diff_X + Diff_Y * Diff_Y));
-                Route += string.Format("\n{0:0.0}", Diff_R);
+                float Diff_R = (float)Math.Sqrt(Diff_X * Diff_X + Diff_Y * Diff_Y);
+                Result += string.Format("\n{0:0.0}", Diff_R);
             } // for i
-            return (Route);
+            return (Result);
         } // GetLinkLength
 
         public string GetChainForce_DynamicMax()
         {
-            string Machine = string.Format("Peak Chain Force (N): {0:0}", Tension_Max);
-            Machine += string.Format("\nMinimum Proof Load (tonne): {0:0.0}", Tension_Max / 1962);
-            return (Machine);
+            string Result = string.Format("Peak Chain Force (N): {0:0}", Tension_Max);
+            Result += string.Format("\nMinimum Proof Load (tonne): {0:0.0}", Tension_Max / 1962);
+            return (Result);
         } // GetChainForce_DynamicMax
 
         public string GetChainForce_StaticMax()
         {
-            string Machine = string.Format("Chain Force (N): {0:0}", Tension_Current);
-            return (Machine);
+            string Result = string.Format("Chain Force (N): {0:0}", Tension_Current);
+            return (Result);
         } // GetChainForce_StaticMax
 
         public void DrawChain(System.Drawing.Graphics GraphicsObject)
         {
             // Draw Sea Bed
-            Pen Pipe = new Pen(Color.Brown, (float)5.0);
-            GraphicsObject.DrawLine(Pipe, 0, DISPLAY_GROUND, 1200, DISPLAY_GROUND);
-            Pipe.Dispose();
-
-            Pen myDepth = new Pen(Color.LightBlue);
-            myDepth.Dispose();
+            Pen SeaBed = new Pen(Color.Brown, (float)5.0);
+            GraphicsObject.DrawLine(SeaBed, 0, DISPLAY_GROUND, 1200, DISPLAY_GROUND);
+            SeaBed.Dispose();
 
             // Draw Chain of Links
             if (Draw_Simulation == true)
@@ -329,13 +326,13 @@ namespace Mooring_Calculator
 
                 // Draw Lines to represent depth range
                 // for displaying buoyancy from surface to below buoy
-                Pen Tank;
-                Tank = new Pen(Color.Blue);
-                int Guide_Y = (int)((float)(DISPLAY_SURFACE) + Pixel_PerMeter * Buoy_Buoyancy_Start);
-                GraphicsObject.DrawLine(Tank, 0, Guide_Y, 1200, Guide_Y);
-                Guide_Y = (int)((float)(DISPLAY_SURFACE) + Pixel_PerMeter * Buoy_Buoyancy_End);
-                GraphicsObject.DrawLine(Tank, 0, Guide_Y, 1200, Guide_Y);
-                Tank.Dispose();
+                Pen Guide;
+                Guide = new Pen(Color.Blue);
+                int Guide_Y = (int)(DISPLAY_SURFACE + Pixel_PerMeter * Buoy_Buoyancy_Start);
+                GraphicsObject.DrawLine(Guide, 0, Guide_Y, 1200, Guide_Y);
+                Guide_Y = (int)(DISPLAY_SURFACE + Pixel_PerMeter * Buoy_Buoyancy_End);
+                GraphicsObject.DrawLine(Guide, 0, Guide_Y, 1200, Guide_Y);
+                Guide.Dispose();
 
                 Pen myPen = new Pen(Color.Red, 2);
                 Brush SinkerColour = new SolidBrush(Color.Gray);
@@ -345,10 +342,10 @@ namespace Mooring_Calculator
                     try
                     {
                         GraphicsObject.DrawLine(myPen,
-                            (float)(DISPLAY_MIDDLE) + (float)Pixel_PerMeter * Position_X[i],
-                            (float)DISPLAY_GROUND - (float)Pixel_PerMeter * Position_Y[i],
-                            (float)(DISPLAY_MIDDLE) + (float)Pixel_PerMeter * Position_X[i + 1],
-                            (float)DISPLAY_GROUND - (float)Pixel_PerMeter * Position_Y[i + 1]);
+                            DISPLAY_MIDDLE + Pixel_PerMeter * Position_X[i],
+                            DISPLAY_GROUND - Pixel_PerMeter * Position_Y[i],
+                            DISPLAY_MIDDLE + Pixel_PerMeter * Position_X[i + 1],
+                            DISPLAY_GROUND - Pixel_PerMeter * Position_Y[i + 1]);
                     } // try
                     catch (OverflowException)
                     {
@@ -362,8 +359,8 @@ namespace Mooring_Calculator
                 try
                 {
                     GraphicsObject.FillRectangle(SinkerColour,
-                        (float)(DISPLAY_MIDDLE) + (float)Pixel_PerMeter * Position_X[Links] - 20,
-                        (float)DISPLAY_GROUND - (float)Pixel_PerMeter * Position_Y[Links] - 18,
+                        DISPLAY_MIDDLE + Pixel_PerMeter * Position_X[Links] - 20,
+                        DISPLAY_GROUND - Pixel_PerMeter * Position_Y[Links] - 18,
                         40, 20);
                 } // try
                 catch (OverflowException)
@@ -400,7 +397,7 @@ namespace Mooring_Calculator
             int Buoy_Location;
             float Pixel_PerMeter = ((float)320.0) / Depth;
 
-            Buoy_Location = (int)((float)(DISPLAY_MIDDLE) + Pixel_PerMeter * Position_X[0]);
+            Buoy_Location = (int)(DISPLAY_MIDDLE + Pixel_PerMeter * Position_X[0]);
 
             return (Buoy_Location);
         } // GetBuoyLocation_ScreenX
@@ -416,7 +413,7 @@ namespace Mooring_Calculator
             int Buoy_Location; 
             float Pixel_PerMeter = ((float)320.0) / Depth;
 
-            Buoy_Location = (int)((float)DISPLAY_GROUND - Pixel_PerMeter * Position_Y[0]);
+            Buoy_Location = (int)(DISPLAY_GROUND - Pixel_PerMeter * Position_Y[0]);
 
             return (Buoy_Location);
         } // GetBuoyLocation_ScreenY
@@ -511,7 +508,7 @@ namespace Mooring_Calculator
             // Sinker
             if (Position_Y[Links] < Depth)
             {
-                Force_Buoyancy[Links] = TIME_STEP * (Sinker_Mass * DENSITY_WATER / DENSITY_CONTRETE * (float)(9.81));
+                Force_Buoyancy[Links] = TIME_STEP * (Sinker_Mass * DENSITY_WATER / DENSITY_CONCRETE * (float)(9.81));
             } // if
         } // Physics_Buoyancy
 
@@ -553,11 +550,11 @@ namespace Mooring_Calculator
                 {
                     if (WindSpeed - Velocity_X[i] > (float)0.0)
                     {
-                        Force_Wind[i] = (float)0.010 * (WindSpeed - Velocity_X[i]) * (WindSpeed - Velocity_X[i]) * DENSITY_AIR * Chain_Area * LinkLength * (float)AERODYNAMIC_Chain;
+                        Force_Wind[i] = (float)0.010 * (WindSpeed - Velocity_X[i]) * (WindSpeed - Velocity_X[i]) * DENSITY_AIR * Chain_Area * LinkLength * AERODYNAMIC_Chain;
                     } // if
                     else
                     {
-                        Force_Wind[i] = (float)-0.010 * (WindSpeed - Velocity_X[i]) * (WindSpeed - Velocity_X[i]) * DENSITY_AIR * Chain_Area * LinkLength * (float)AERODYNAMIC_Chain;
+                        Force_Wind[i] = (float)-0.010 * (WindSpeed - Velocity_X[i]) * (WindSpeed - Velocity_X[i]) * DENSITY_AIR * Chain_Area * LinkLength * AERODYNAMIC_Chain;
                     } // else
                 } // if
             } // for i
@@ -757,7 +754,7 @@ namespace Mooring_Calculator
             {
                 float Diff_X = Position_X[i] - Position_X[i - 1];
                 float Diff_Y = Position_Y[i] - Position_Y[i - 1];
-                float Diff_R = (float)Math.Sqrt((double)((Diff_X * Diff_X) + (Diff_Y * Diff_Y)));
+                float Diff_R = (float)Math.Sqrt((Diff_X * Diff_X) + (Diff_Y * Diff_Y));
                 if (Diff_R <= LinkLength * (float)1.0)
                 {
                     Group[i] = Group[i - 1];
@@ -786,29 +783,29 @@ namespace Mooring_Calculator
                 // Consider Two Links
                 float DiffX = Position_X[i] - Position_X[i + 1];
                 float DiffY = Position_Y[i] - Position_Y[i + 1];
-                float DiffR = (float)Math.Sqrt((double)(DiffX * DiffX + DiffY * DiffY));
-                float Theta = (float)Math.Atan2((double)DiffY, (double)DiffX);
+                float DiffR = (float)Math.Sqrt(DiffX * DiffX + DiffY * DiffY);
+                float Theta = (float)Math.Atan2(DiffY, DiffX);
 
                 float Mass_Ratio_A2B = (float)1.00 / ((float)1.00 + (get_Mass(i) / get_Mass(i + 1)));
                 float Mass_Ratio_B2A = (float)1.00 / ((float)1.00 + (get_Mass(i + 1) / get_Mass(i)));
 
                 // Exact Position
-                float Old_A_X = Position_X[i] - (Mass_Ratio_A2B * DiffR * (float)Math.Cos((double)Theta));
-                float Old_A_Y = Position_Y[i] - (Mass_Ratio_A2B * DiffR * (float)Math.Sin((double)Theta));
-                float Old_B_X = Position_X[i + 1] + (Mass_Ratio_B2A * DiffR * (float)Math.Cos((double)Theta));
-                float Old_B_Y = Position_Y[i + 1] + (Mass_Ratio_B2A * DiffR * (float)Math.Sin((double)Theta));
+                float Old_A_X = Position_X[i] - (Mass_Ratio_A2B * DiffR * (float)Math.Cos(Theta));
+                float Old_A_Y = Position_Y[i] - (Mass_Ratio_A2B * DiffR * (float)Math.Sin(Theta));
+                float Old_B_X = Position_X[i + 1] + (Mass_Ratio_B2A * DiffR * (float)Math.Cos(Theta));
+                float Old_B_Y = Position_Y[i + 1] + (Mass_Ratio_B2A * DiffR * (float)Math.Sin(Theta));
 
                 // Exact Velocity
                 float Old_Velocity_X = (Velocity_X[i] * get_Mass(i) / (get_Mass(i) + get_Mass(i + 1))) + (Velocity_X[i + 1] * get_Mass(i + 1) / (get_Mass(i) + get_Mass(i + 1)));
                 float Old_Velocity_Y = (Velocity_Y[i] * get_Mass(i) / (get_Mass(i) + get_Mass(i + 1))) + (Velocity_Y[i + 1] * get_Mass(i + 1) / (get_Mass(i) + get_Mass(i + 1)));
 
                 // Exact Acceleration
-                float Old_X_X = (Force_Total_X[i] + Force_Total_X[i + 1]) / (get_Mass(i) + get_Mass(i + 1));
-                float Old_X_Y = (Force_Total_Y[i] + Force_Total_Y[i + 1]) / (get_Mass(i) + get_Mass(i + 1));
+                float Old_Acceleration_X = (Force_Total_X[i] + Force_Total_X[i + 1]) / (get_Mass(i) + get_Mass(i + 1));
+                float Old_Acceleration_Y = (Force_Total_Y[i] + Force_Total_Y[i + 1]) / (get_Mass(i) + get_Mass(i + 1));
 
                 // Double Integration to Give Old Velocity and Old Position
-                Old_Velocity_X = Old_Velocity_X + (Old_X_X * TIME_STEP);
-                Old_Velocity_Y = Old_Velocity_Y + (Old_X_Y * TIME_STEP);
+                Old_Velocity_X = Old_Velocity_X + (Old_Acceleration_X * TIME_STEP);
+                Old_Velocity_Y = Old_Velocity_Y + (Old_Acceleration_Y * TIME_STEP);
                 Old_A_X = Old_A_X + (Old_Velocity_X * TIME_STEP);
                 Old_A_Y = Old_A_Y + (Old_Velocity_Y * TIME_STEP);
                 Old_B_X = Old_B_X + (Old_Velocity_X * TIME_STEP);
@@ -823,43 +820,39 @@ namespace Mooring_Calculator
                 // Compare Positions
                 float Compare_X = New_A_X - Old_A_X;
                 float Compare_Y = New_A_Y - Old_A_Y;
-                float Compare_R = (float)Math.Sqrt((double)(Compare_X * Compare_X + Compare_Y * Compare_Y));
-                float Compare_Theta = (float)Math.Atan2((double)Compare_Y, (double)Compare_X);
+                float Compare_R = (float)Math.Sqrt(Compare_X * Compare_X + Compare_Y * Compare_Y);
+                float Compare_Theta = (float)Math.Atan2(Compare_Y, Compare_X);
 
                 float Force_A_X = 0;
                 float Force_A_Y = 0;
                 float Force_A_R = 0;
                 if (Compare_R >= Mass_Ratio_A2B * LinkLength)
                 {
-                    Compare_Theta = (float)Math.Atan2((double)Compare_Y, (double)Compare_X);
-
-                    float Fixed_A_X = Old_A_X + (Mass_Ratio_A2B * LinkLength * (float)Math.Cos((double)Compare_Theta));
-                    float Fixed_A_Y = Old_A_Y + (Mass_Ratio_A2B * LinkLength * (float)Math.Sin((double)Compare_Theta));
+                    float Fixed_A_X = Old_A_X + (Mass_Ratio_A2B * LinkLength * (float)Math.Cos(Compare_Theta));
+                    float Fixed_A_Y = Old_A_Y + (Mass_Ratio_A2B * LinkLength * (float)Math.Sin(Compare_Theta));
 
                     Force_A_X = get_Mass(i) * (Fixed_A_X - New_A_X) / (TIME_STEP * TIME_STEP);
                     Force_A_Y = get_Mass(i) * (Fixed_A_Y - New_A_Y) / (TIME_STEP * TIME_STEP);
-                    Force_A_R = (float)Math.Sqrt((double)(Force_A_X * Force_A_X + Force_A_Y * Force_A_Y));
-                    float Force_A_Theta = (float)Math.Atan2((double)Force_A_Y, (double)Force_A_X);
+                    Force_A_R = (float)Math.Sqrt(Force_A_X * Force_A_X + Force_A_Y * Force_A_Y);
                 } // if
 
                 // Compare Positions
                 float Compare_2_X = New_B_X - Old_B_X;
                 float Compare_2_Y = New_B_Y - Old_B_Y;
-                float Compare_2_R = (float)Math.Sqrt((double)(Compare_2_X * Compare_2_X + Compare_2_Y * Compare_2_Y));
-                float Compare_2_Theta = (float)Math.Atan2((double)Compare_2_Y, (double)Compare_2_X);
+                float Compare_2_R = (float)Math.Sqrt(Compare_2_X * Compare_2_X + Compare_2_Y * Compare_2_Y);
+                float Compare_2_Theta = (float)Math.Atan2(Compare_2_Y, Compare_2_X);
 
                 float Force_B_X = 0;
                 float Force_B_Y = 0;
                 float Force_B_R = 0;
                 if (Compare_2_R >= Mass_Ratio_B2A * LinkLength)
                 {
-                    float Fixed_B_X = Old_B_X + (Mass_Ratio_B2A * LinkLength * (float)Math.Cos((double)Compare_2_Theta));
-                    float Fixed_B_Y = Old_B_Y + (Mass_Ratio_B2A * LinkLength * (float)Math.Sin((double)Compare_2_Theta));
+                    float Fixed_B_X = Old_B_X + (Mass_Ratio_B2A * LinkLength * (float)Math.Cos(Compare_2_Theta));
+                    float Fixed_B_Y = Old_B_Y + (Mass_Ratio_B2A * LinkLength * (float)Math.Sin(Compare_2_Theta));
 
                     Force_B_X = get_Mass(i + 1) * (Fixed_B_X - New_B_X) / (TIME_STEP * TIME_STEP);
                     Force_B_Y = get_Mass(i + 1) * (Fixed_B_Y - New_B_Y) / (TIME_STEP * TIME_STEP);
-                    Force_B_R = (float)Math.Sqrt((double)(Force_B_X * Force_B_X + Force_B_Y * Force_B_Y));
-                    float Force_B_Theta = (float)Math.Atan2((double)Force_B_Y, (double)Force_B_X);
+                    Force_B_R = (float)Math.Sqrt(Force_B_X * Force_B_X + Force_B_Y * Force_B_Y);
                 } // if
 
                 // Use Larger Force for New Force
