@@ -425,7 +425,7 @@ namespace Mooring_Calculator
             Graphics g = this.CreateGraphics();
             this.ChainSimulation.DrawChain(g);
             this.PIC_Buoy.Location = new Point(ChainSimulation.GetBuoyLocation_ScreenX() - (PIC_Buoy.Size.Width / 2), ChainSimulation.GetBuoyLocation_ScreenY() - PIC_Buoy.Size.Height);
-            this.label10.Text = ChainSimulation.GetLinkLength();
+            this.LBL_LinkLength.Text = ChainSimulation.GetLinkLength();
 
             this.LBL_DynamicLoads.Text = ChainSimulation.GetChainForce_DynamicMax();
             this.LBL_StaticLoads.Text = ChainSimulation.GetChainForce_StaticMax();

@@ -315,7 +315,7 @@ namespace Mooring_Calculator
             this.LBL_BuoyLocation = new System.Windows.Forms.Label();
             this.PIC_MouseHover = new System.Windows.Forms.PictureBox();
             this.LBL_MouseHover = new System.Windows.Forms.Label();
-            this.label10 = new System.Windows.Forms.Label();
+            this.LBL_LinkLength = new System.Windows.Forms.Label();
             this.DrawTimer = new System.Windows.Forms.Timer(this.components);
             this.PIC_Cydero = new System.Windows.Forms.PictureBox();
             this.LBL_Disclaimer = new System.Windows.Forms.Label();
@@ -389,15 +389,15 @@ namespace Mooring_Calculator
             this.DrawTimer.Tick += new System.EventHandler(this.DrawTimer_Tick);
             this.DrawTimer.Interval = 10;
             // 
-            // label10
+            // LBL_LinkLength
             // 
-            this.label10.AutoSize = true;
-            this.label10.Location = new System.Drawing.Point(750, 300);
-            this.label10.Name = "label10";
-            this.label10.Size = new System.Drawing.Size(41, 13);
-            this.label10.TabIndex = 22;
-            this.label10.Text = "Link Length";
-            this.label10.Visible = false;
+            this.LBL_LinkLength.AutoSize = true;
+            this.LBL_LinkLength.Location = new System.Drawing.Point(750, 300);
+            this.LBL_LinkLength.Name = "LBL_LinkLength";
+            this.LBL_LinkLength.Size = new System.Drawing.Size(41, 13);
+            this.LBL_LinkLength.TabIndex = 22;
+            this.LBL_LinkLength.Text = "Link Length";
+            this.LBL_LinkLength.Visible = false;
             // 
             // LBL_MouseHover
             // 
@@ -442,7 +442,7 @@ namespace Mooring_Calculator
             this.Controls.Add(this.LBL_DynamicLoads);
             this.Controls.Add(this.LBL_StaticLoads);
             this.Controls.Add(this.LBL_BuoyLocation);
-            this.Controls.Add(this.label10);
+            this.Controls.Add(this.LBL_LinkLength);
             this.Controls.Add(this.LBL_Disclaimer);
             this.Controls.Add(this.PIC_Cydero);
 

@@ -162,7 +162,7 @@ namespace Mooring_Calculator
         private System.Windows.Forms.Label LBL_InvoiceSize;
         private System.Windows.Forms.Label LBL_InvoiceCount;
         private System.Windows.Forms.Label LBL_InvoiceCost;
-        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label LBL_LinkLength;
 
         protected override void Dispose(bool disposing)
         {
