@@ -367,6 +367,7 @@ namespace Mooring_Calculator
                 {
                     // Do Nothing
                 } // catch
+                SinkerColour.Dispose();
 
             } // if
         } // DrawChain
@@ -742,6 +743,10 @@ namespace Mooring_Calculator
                     if (Force_Friction[i] < Max_Friction)
                     {
                         Force_Friction[i] = Max_Friction;
+                    } // if
+                    if (Force_Friction[i] > Math.Abs(Max_Friction))
+                    {
+                        Force_Friction[i] = Math.Abs(Max_Friction);
                     } // if
                 } // if
             } // for i

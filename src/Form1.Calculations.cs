@@ -269,7 +269,6 @@ namespace Mooring_Calculator
     		    LBL_InvoiceCost.Text += "\n?";
     		    LBL_InvoiceCost.Text += "\n?";
     		    LBL_InvoiceCost.Text += "\n?";
-    		    LBL_InvoiceCost.Text += "\n?";
     		    LBL_InvoiceCost.Text += "\n\n?";
 			}
 			else if(Buoy_Index == 6)

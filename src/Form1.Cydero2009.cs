@@ -79,7 +79,7 @@ namespace Mooring_Calculator
             LBL_Cydero2009_HSinkerForce.Text = string.Format("Tide Force (Sinker) = {0:0.000} N", sinkerTideForce);
             LBL_Cydero2009_LSinkerForce.Text = string.Format("Tide Force (Sinker) = {0:0.000} N", sinkerTideForce);
 
-            if (Sinker_Mass == -1)
+            if (Sinker_Mass == -1 || Water_Speed == -1)
             {
                 sinkerTF_allcorrect = false;
                 LBL_Cydero2009_HSinkerForce.ForeColor = System.Drawing.Color.Gray;

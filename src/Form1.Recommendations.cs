@@ -495,12 +495,13 @@ namespace Mooring_Calculator
                     }
                     break;
             }
+            ChainSimulation.SetDepth(Water_DepthMax);
         }
 
         private void Calc_RecChainSize()//Function to determine chain size recommendation to user
         {
             LBL_Chain.Text = "Step 3. Select Chain Size";
-            float Water_Depth = (Water_DepthMin + Water_DepthMax) / 2;
+            float Water_Depth = (Water_DepthMin == -1 || Water_DepthMax == -1) ? -1 : (Water_DepthMin + Water_DepthMax) / 2;
             switch (Buoy_Index)
             {
                 case 0:

@@ -188,6 +188,12 @@ namespace SeaMoor.Tests
                     Assert.Equal(price, costs[System.Array.IndexOf(rows, "Swivel, Eye to Eye")]);
                     Assert.Equal("?", costs[System.Array.IndexOf(rows, "Chain")]);
                 }
+                // Every buoy's cost column has a row for each part, then a blank row and the total.
+                for (int buoy = 0; buoy < form.Get<ComboBox>("CMB_Buoy").Items.Count; buoy++)
+                {
+                    form.Pick("CMB_Buoy", buoy);
+                    Assert.Equal(form.Text("LBL_InvoiceDesc").Split('\n').Length + 2, form.Text("LBL_InvoiceCost").Split('\n').Length);
+                }
 
                 form.Check("CHK_Invoice", false);
                 Assert.False(form.Get<GroupBox>("GRP_Invoice").Visible);

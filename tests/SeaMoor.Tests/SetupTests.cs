@@ -34,6 +34,10 @@ namespace SeaMoor.Tests
         {
             using (var form = Driver.Start("Yes"))
             {
+                // No recommendation from a depth range with one end still unset.
+                form.Fill(2, null, "14");
+                Assert.Equal("Step 3. Select Chain Size", form.Text("LBL_Chain"));
+
                 form.Fill(2, "10", "99");
                 Assert.Equal("75", form.Text("TXT_WaterDepth_Max"));
                 Assert.Equal("Step 3. Select Chain Size\nRecommended: 25mm", form.Text("LBL_Chain"));
@@ -75,6 +79,7 @@ namespace SeaMoor.Tests
                 Assert.Equal("15", form.Text("TXT_WaterSpeed"));
                 Assert.Equal(15 * 463f / 900f, form.Get<Chain>("ChainSimulation").Field<float>("WaterSpeed"), 4);
                 Assert.Equal("50", form.Text("TXT_WaterDepth_Max"));
+                Assert.Equal(50f, form.Get<Chain>("ChainSimulation").Field<float>("Depth"));
                 Assert.Equal("Step 3. Select Chain Size\nRecommended: 32mm", form.Text("LBL_Chain"));
                 Assert.Equal("Simulation Chain Length:", form.Text("LBL_ChainLength"));
                 Assert.True(form.Get<TextBox>("TXT_ChainLength").Enabled);
@@ -111,7 +116,7 @@ namespace SeaMoor.Tests
         {
             using (var form = Driver.Start("Yes"))
             {
-                form.Fill(2, "10", "20", 5, "30");
+                form.Fill(2, "10", "20", 5, "30", "3", "60", "3600");
                 Assert.Equal(Color.Black, form.Colour("LBL_IALA1998_WindForce"));
                 Assert.True(form.Type("TXT_WindSpeed", "30a", Keys.A).SuppressKeyPress);
                 Assert.Equal("30", form.Text("TXT_WindSpeed"));
@@ -121,6 +126,9 @@ namespace SeaMoor.Tests
                 Assert.Equal(Color.Gray, form.Colour("LBL_IALA1998_WindForce"));
                 Assert.Equal(Color.Gray, form.Colour("LBL_IALA2009_WindForce"));
                 Assert.Equal(Color.Gray, form.Colour("LBL_Cydero2009_HWindForce"));
+
+                form.Type("TXT_WaterSpeed", "", Keys.Back);
+                Assert.Equal(Color.Gray, form.Colour("LBL_Cydero2009_HSinkerForce"));
             }
         }
 
