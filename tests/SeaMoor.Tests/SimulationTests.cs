@@ -65,12 +65,12 @@ namespace SeaMoor.Tests
                 form.Fill(2, "5", "5", 5, "60", "5", "60", "3600");
                 var simulation = form.Get<Chain>("ChainSimulation");
                 int links = simulation.Field<int>("Links");
+                var friction = simulation.Field<float[]>("Force_Friction");
+                var ground = simulation.Field<float[]>("Force_Ground");
+                var height = simulation.Field<float[]>("Position_Y");
                 for (int tick = 0; tick < 1000; tick++)
                 {
                     form.Tick();
-                    var friction = simulation.Field<float[]>("Force_Friction");
-                    var ground = simulation.Field<float[]>("Force_Ground");
-                    var height = simulation.Field<float[]>("Position_Y");
                     for (int i = 0; i <= links; i++)
                         if (height[i] < 0)
                             Assert.True(Math.Abs(friction[i]) <= Math.Abs(ground[i]) * Chain.FRICTION_SINKER + 0.01f, $"tick {tick}, link {i}: friction {friction[i]} N, ground {ground[i]} N");
